@@ -1,0 +1,19 @@
+using EO.WebBrowser;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using Newtonsoft.Json;
+namespace telletro
+{
+	public partial class 淘抢购 : System.Windows.Forms.Form
+	{
+
+        private void Button2_Click(object sender, System.EventArgs e)
+        {
+        }
+    }
+}
