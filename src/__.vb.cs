@@ -2,7 +2,7 @@ using System;
 namespace telletro
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-    public partial class 登录 : global::System.Windows.Forms.Form
+    public partial class 登录窗口 : global::System.Windows.Forms.Form
     {
         private global::System.ComponentModel.IContainer components;
 
@@ -14,7 +14,7 @@ namespace telletro
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private global::System.Windows.Forms.Panel _Panel1;
 
-        public 登录()
+        public 登录窗口()
         {
             // The handler is attached before InitializeComponent, so it is registered before any
             // designer setup runs. Load fires only once, just before the window is first shown.

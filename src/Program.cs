@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+using telletro.My;
+
+namespace telletro
+{
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            Application.Run(MyProject.Forms.主程序);
+        }
+    }
+
+    /// <summary>Imported by 主程序 (___.3.cs); it has no members.</summary>
+    internal static class 测试区
+    {
+    }
+}
