@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using telletro.My;
 using Xunit;
@@ -29,19 +30,27 @@ namespace telletro.Tests
             });
         }
 
-        [Fact]
-        public void LauncherOpensItsFormAgainAfterItWasClosed()
+        [Theory]
+        [InlineData(46, "打赏")]
+        [InlineData(12, "手淘登录")]
+        [InlineData(17, "店铺查询登录")]
+        public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>
             {
                 var main = MyProject.Forms.主程序;
-                Ui.Click(main.Button46);
-                var first = MyProject.Forms.打赏;
+                main.qx = 1;
+                var launcher = (Button)typeof(主程序).GetField("_Button" + button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                var instance = typeof(MyProject.MyForms).GetProperty(form);
+                Ui.Click(launcher);
+                var first = (Form)instance.GetValue(MyProject.Forms);
                 Assert.True(first.Visible);
                 first.Close();
-                Ui.Click(main.Button46);
-                Assert.NotSame(first, MyProject.Forms.打赏);
-                Assert.True(MyProject.Forms.打赏.Visible);
+                Ui.Click(launcher);
+                var second = (Form)instance.GetValue(MyProject.Forms);
+                Assert.NotSame(first, second);
+                Assert.True(second.Visible);
+                second.Close();
             });
         }
 
