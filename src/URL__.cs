@@ -6,7 +6,6 @@ using System.Windows.Forms;
 namespace telletro
 {
     //URL编码URL解码
-    [DesignerGenerated]
     public partial class URL解码 : Form
     {
 

@@ -277,6 +277,7 @@ namespace telletro
             this.Button35.TabIndex = 6;
             this.Button35.Text = "品牌分析";
             this.Button35.UseVisualStyleBackColor = true;
+            this.Button35.Click += this.Button35_Click;
             //
             // GroupBox2
             //
@@ -877,6 +878,7 @@ namespace telletro
             this.Button37.TabIndex = 1;
             this.Button37.Text = "合并文件";
             this.Button37.UseVisualStyleBackColor = true;
+            this.Button37.Click += this.Button37_Click;
             //
             // Button38
             //
@@ -886,6 +888,7 @@ namespace telletro
             this._Button38.TabIndex = 2;
             this._Button38.Text = "生成二维码";
             this._Button38.UseVisualStyleBackColor = true;
+            this._Button38.Click += this.Button38_Click;
             //
             // Button39
             //
@@ -895,6 +898,7 @@ namespace telletro
             this._Button39.TabIndex = 3;
             this._Button39.Text = "批量生成二维码";
             this._Button39.UseVisualStyleBackColor = true;
+            this._Button39.Click += this.Button39_Click;
             //
             // Button41
             //
@@ -904,6 +908,7 @@ namespace telletro
             this.Button41.TabIndex = 4;
             this.Button41.Text = "自定义区间";
             this.Button41.UseVisualStyleBackColor = true;
+            this.Button41.Click += this.Button41_Click;
             //
             // Button44
             //
@@ -913,6 +918,7 @@ namespace telletro
             this._Button44.TabIndex = 5;
             this._Button44.Text = "URL解码";
             this._Button44.UseVisualStyleBackColor = true;
+            this._Button44.Click += this.Button44_Click;
             //
             // Button45
             //
@@ -922,6 +928,7 @@ namespace telletro
             this._Button45.TabIndex = 6;
             this._Button45.Text = "首图对比";
             this._Button45.UseVisualStyleBackColor = true;
+            this._Button45.Click += this.Button45_Click;
             //
             // GroupBox11
             //

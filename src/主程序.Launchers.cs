@@ -55,5 +55,40 @@ namespace telletro
         {
             MyProject.Forms.店铺查询登录.Show();
         }
+
+        private void Button38_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.生成二维码.Show();
+        }
+
+        private void Button39_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.批量生成二维码.Show();
+        }
+
+        private void Button45_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.首图对比.Show();
+        }
+
+        private void Button44_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.URL解码.Show();
+        }
+
+        private void Button35_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.品牌分析.Show();
+        }
+
+        private void Button37_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.合并文件.Show();
+        }
+
+        private void Button41_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.自定义区间.Show();
+        }
     }
 }

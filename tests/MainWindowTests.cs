@@ -34,6 +34,13 @@ namespace telletro.Tests
         [InlineData(46, "打赏")]
         [InlineData(12, "手淘登录")]
         [InlineData(17, "店铺查询登录")]
+        [InlineData(38, "生成二维码")]
+        [InlineData(39, "批量生成二维码")]
+        [InlineData(45, "首图对比")]
+        [InlineData(44, "URL解码")]
+        [InlineData(35, "品牌分析")]
+        [InlineData(37, "合并文件")]
+        [InlineData(41, "自定义区间")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>

@@ -42,6 +42,13 @@ namespace telletro.My
             public 拼多多拼团信息 拼多多拼团信息 => Get<拼多多拼团信息>();
             public 拼多多图片下载 拼多多图片下载 => Get<拼多多图片下载>();
             public _1688图片下载 _1688图片下载 => Get<_1688图片下载>();
+            public 生成二维码 生成二维码 => Get<生成二维码>();
+            public 批量生成二维码 批量生成二维码 => Get<批量生成二维码>();
+            public 首图对比 首图对比 => Get<首图对比>();
+            public URL解码 URL解码 => Get<URL解码>();
+            public 品牌分析 品牌分析 => Get<品牌分析>();
+            public 合并文件 合并文件 => Get<合并文件>();
+            public 自定义区间 自定义区间 => Get<自定义区间>();
         }
     }
 }
