@@ -273,7 +273,7 @@ namespace telletro
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            new eo.web._115all_login.account115().ShowDialog(this);
+            new 淘宝查数登录().ShowDialog(this);
         }
 
         private object flag;

@@ -30,8 +30,8 @@ namespace telletro
         {
             // This runs after Load has finished, so the marketplace login opens only once the
             // program login has passed.
-            My.MyProject.Forms.评价登录.Show();
-            My.MyProject.Forms.评价登录.WebBrowser1.Navigate("https://login.taobao.com/member/login.jhtml?");
+            My.MyProject.Forms.手淘登录.Show();
+            My.MyProject.Forms.手淘登录.WebBrowser1.Navigate("https://login.taobao.com/member/login.jhtml?");
         }
 
         // 窗口加载

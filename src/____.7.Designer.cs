@@ -141,42 +141,42 @@ namespace telletro
             // 
             // Column1
             // 
-            Column1.AutoSizeMode = global::System.Windows.Forms.DataGridViewColumnAutoSizeMode.AllCells;
+            Column1.AutoSizeMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             Column1.Frozen = true;
             Column1.HeaderText = "评价顺序";
             Column1.Name = "Column1";
             // 
             // Column2
             // 
-            Column2.AutoSizeMode = global::System.Windows.Forms.DataGridViewColumnAutoSizeMode.AllCells;
+            Column2.AutoSizeMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             Column2.Frozen = true;
             Column2.HeaderText = "QQ(可忽略该列)";
             Column2.Name = "Column2";
             // 
             // Column6
             // 
-            Column6.AutoSizeMode = global::System.Windows.Forms.DataGridViewColumnAutoSizeMode.AllCells;
+            Column6.AutoSizeMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             Column6.Frozen = true;
             Column6.HeaderText = "商品编号";
             Column6.Name = "Column6";
             // 
             // Column3
             // 
-            Column3.AutoSizeMode = global::System.Windows.Forms.DataGridViewColumnAutoSizeMode.AllCells;
+            Column3.AutoSizeMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             Column3.Frozen = true;
             Column3.HeaderText = "评价内容";
             Column3.Name = "Column3";
             // 
             // Column4
             // 
-            Column4.AutoSizeMode = global::System.Windows.Forms.DataGridViewColumnAutoSizeMode.Fill;
+            Column4.AutoSizeMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             Column4.Frozen = true;
             Column4.HeaderText = "评分";
             Column4.Name = "Column4";
             // 
             // Column5
             // 
-            Column5.AutoSizeMode = global::System.Windows.Forms.DataGridViewColumnAutoSizeMode.AllCells;
+            Column5.AutoSizeMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             Column5.Frozen = true;
             Column5.HeaderText = "评论图片";
             Column5.Name = "Column5";
@@ -186,7 +186,7 @@ namespace telletro
             // 
             // Column7
             // 
-            Column7.AutoSizeMode = global::System.Windows.Forms.DataGridViewColumnAutoSizeMode.AllCells;
+            Column7.AutoSizeMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             Column7.Frozen = true;
             Column7.HeaderText = "操作";
             Column7.Name = "Column7";

@@ -429,6 +429,7 @@ namespace telletro
             this._Button8.TabIndex = 8;
             this._Button8.Text = "淘宝单品查询";
             this._Button8.UseVisualStyleBackColor = true;
+            this._Button8.Click += this.Button8_Click;
             //
             // Button9
             //
@@ -467,6 +468,7 @@ namespace telletro
             this._Button11.TabIndex = 0;
             this._Button11.Text = "直通车登录";
             this._Button11.UseVisualStyleBackColor = true;
+            this._Button11.Click += this.Button11_Click;
             //
             // Button12
             //

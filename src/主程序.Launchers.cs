@@ -27,18 +27,22 @@ namespace telletro
 
         private void Button52_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.淘宝排名.Show();
         }
 
         private void Button62_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.淘宝挖词.Show();
         }
 
         private void Button65_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.淘宝查数.Show();
         }
 
         private void Button66_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.单品评价.Show();
         }
 
         private void Button46_Click(object sender, EventArgs e)
@@ -54,6 +58,16 @@ namespace telletro
         private void Button17_Click(object sender, EventArgs e)
         {
             MyProject.Forms.店铺查询登录.Show();
+        }
+
+        private void Button11_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.直通车登录.Show();
+        }
+
+        private void Button8_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.淘宝单品查询.Show();
         }
     }
 }

@@ -34,6 +34,12 @@ namespace telletro.Tests
         [InlineData(46, "打赏")]
         [InlineData(12, "手淘登录")]
         [InlineData(17, "店铺查询登录")]
+        [InlineData(52, "淘宝排名")]
+        [InlineData(62, "淘宝挖词")]
+        [InlineData(65, "淘宝查数")]
+        [InlineData(66, "单品评价")]
+        [InlineData(11, "直通车登录")]
+        [InlineData(8, "淘宝单品查询")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>

@@ -42,6 +42,13 @@ namespace telletro.My
             public 拼多多拼团信息 拼多多拼团信息 => Get<拼多多拼团信息>();
             public 拼多多图片下载 拼多多图片下载 => Get<拼多多图片下载>();
             public _1688图片下载 _1688图片下载 => Get<_1688图片下载>();
+            public 淘宝搜索IE 淘宝搜索IE => Get<淘宝搜索IE>();
+            public 淘宝排名 淘宝排名 => Get<淘宝排名>();
+            public 淘宝挖词 淘宝挖词 => Get<淘宝挖词>();
+            public 淘宝查数 淘宝查数 => Get<淘宝查数>();
+            public 单品评价 单品评价 => Get<单品评价>();
+            public 直通车登录 直通车登录 => Get<直通车登录>();
+            public 淘宝单品查询 淘宝单品查询 => Get<淘宝单品查询>();
         }
     }
 }
