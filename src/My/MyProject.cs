@@ -49,6 +49,13 @@ namespace telletro.My
             public 品牌分析 品牌分析 => Get<品牌分析>();
             public 合并文件 合并文件 => Get<合并文件>();
             public 自定义区间 自定义区间 => Get<自定义区间>();
+            public 淘宝搜索IE 淘宝搜索IE => Get<淘宝搜索IE>();
+            public 淘宝排名 淘宝排名 => Get<淘宝排名>();
+            public 淘宝挖词 淘宝挖词 => Get<淘宝挖词>();
+            public 淘宝查数 淘宝查数 => Get<淘宝查数>();
+            public 单品评价 单品评价 => Get<单品评价>();
+            public 直通车登录 直通车登录 => Get<直通车登录>();
+            public 淘宝单品查询 淘宝单品查询 => Get<淘宝单品查询>();
         }
     }
 }
