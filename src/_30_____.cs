@@ -24,6 +24,18 @@ namespace telletro
         dynamic time;
         dynamic kind;
 
+        private void _30天商品趋势_Load(object sender, EventArgs e)
+        {
+            if (Operators.ConditionalCompareObjectEqual(My.MyProject.Forms.主程序.qx, 0, false))
+            {
+                My.MyProject.Forms.登录窗口.Show();
+            }
+            while (!Operators.ConditionalCompareObjectEqual(My.MyProject.Forms.主程序.qx, 1, false))
+            {
+                Application.DoEvents();
+            }
+        }
+
         private void MonthCalendar1_DateChanged(object sender, DateRangeEventArgs e)
         {
             string str;
@@ -42,9 +54,8 @@ namespace telletro
                 case "门店累计":
                     {
                         dateType = DateAndTime.DateAdd("d", -2.0, MonthCalendar1.SelectionStart);
-                        // Takes the first two characters of the date's text as the year's last two
-                        // digits, so text starting "24" gives "2024-01-01".
-                        dateType = "20" + dateType.ToString().Substring(0, 2) + "-01-01";
+                        // January 1 of the selected day's year.
+                        dateType = new DateTime(MonthCalendar1.SelectionStart.Year, 1, 1);
                         // Days from January 1 to the selected day; for a selection of 2024-03-01,
                         // TS is 60 and TE is 61.
                         TS = DateAndTime.DateDiff("d", dateType, MonthCalendar1.SelectionStart);
@@ -120,7 +131,7 @@ namespace telletro
                 1,
                 Interaction.Environ("USERPROFILE") + "\\AppData\\LocalLow\\LD本日监察.qk",
                 OpenMode.Output,
-                OpenAccess.ReadWrite,
+                OpenAccess.Write,
                 OpenShare.Shared
             );
             FileSystem.PrintLine(1, TextBox2.Text);

@@ -15,5 +15,17 @@ namespace telletro
         private void Button2_Click(object sender, System.EventArgs e)
         {
         }
+
+        private void 淘抢购_Load(object sender, System.EventArgs e)
+        {
+            if (Operators.ConditionalCompareObjectEqual(My.MyProject.Forms.主程序.qx, 0, false))
+            {
+                My.MyProject.Forms.登录窗口.Show();
+            }
+            while (!Operators.ConditionalCompareObjectEqual(My.MyProject.Forms.主程序.qx, 1, false))
+            {
+                Application.DoEvents();
+            }
+        }
     }
 }

@@ -393,6 +393,7 @@ namespace telletro
             this._Button4.TabIndex = 4;
             this._Button4.Text = "淘宝搜索图表";
             this._Button4.UseVisualStyleBackColor = true;
+            this._Button4.Click += this.Button4_Click;
             //
             // Button5
             //
@@ -402,6 +403,7 @@ namespace telletro
             this._Button5.TabIndex = 5;
             this._Button5.Text = "淘宝排行榜";
             this._Button5.UseVisualStyleBackColor = true;
+            this._Button5.Click += this.Button5_Click;
             //
             // Button6
             //
@@ -411,6 +413,7 @@ namespace telletro
             this._Button6.TabIndex = 6;
             this._Button6.Text = "淘抢购";
             this._Button6.UseVisualStyleBackColor = true;
+            this._Button6.Click += this.Button6_Click;
             //
             // Button7
             //
@@ -420,6 +423,7 @@ namespace telletro
             this._Button7.TabIndex = 7;
             this._Button7.Text = "_30天商品趋势";
             this._Button7.UseVisualStyleBackColor = true;
+            this._Button7.Click += this.Button7_Click;
             //
             // Button8
             //
@@ -438,6 +442,7 @@ namespace telletro
             this._Button9.TabIndex = 9;
             this._Button9.Text = "猜你喜欢";
             this._Button9.UseVisualStyleBackColor = true;
+            this._Button9.Click += this.Button9_Click;
             //
             // Button85
             //

@@ -55,5 +55,30 @@ namespace telletro
         {
             MyProject.Forms.店铺查询登录.Show();
         }
+
+        private void Button7_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms._30天商品趋势.Show();
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.淘宝搜索图表.Show();
+        }
+
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.淘宝排行榜.Show();
+        }
+
+        private void Button6_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.淘抢购.Show();
+        }
+
+        private void Button9_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.猜你喜欢.Show();
+        }
     }
 }

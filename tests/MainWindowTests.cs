@@ -34,6 +34,11 @@ namespace telletro.Tests
         [InlineData(46, "打赏")]
         [InlineData(12, "手淘登录")]
         [InlineData(17, "店铺查询登录")]
+        [InlineData(7, "_30天商品趋势")]
+        [InlineData(4, "淘宝搜索图表")]
+        [InlineData(5, "淘宝排行榜")]
+        [InlineData(6, "淘抢购")]
+        [InlineData(9, "猜你喜欢")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>
