@@ -47,6 +47,11 @@ namespace telletro.Tests
         [InlineData(66, "单品评价")]
         [InlineData(11, "直通车登录")]
         [InlineData(8, "淘宝单品查询")]
+        [InlineData(7, "_30天商品趋势")]
+        [InlineData(4, "淘宝搜索图表")]
+        [InlineData(5, "淘宝排行榜")]
+        [InlineData(6, "淘抢购")]
+        [InlineData(9, "猜你喜欢")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>

@@ -56,6 +56,11 @@ namespace telletro.My
             public 单品评价 单品评价 => Get<单品评价>();
             public 直通车登录 直通车登录 => Get<直通车登录>();
             public 淘宝单品查询 淘宝单品查询 => Get<淘宝单品查询>();
+            public _30天商品趋势 _30天商品趋势 => Get<_30天商品趋势>();
+            public 淘宝搜索图表 淘宝搜索图表 => Get<淘宝搜索图表>();
+            public 淘宝排行榜 淘宝排行榜 => Get<淘宝排行榜>();
+            public 淘抢购 淘抢购 => Get<淘抢购>();
+            public 猜你喜欢 猜你喜欢 => Get<猜你喜欢>();
         }
     }
 }
