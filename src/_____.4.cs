@@ -33,11 +33,11 @@ namespace telletro
             req.Method = "GET";
             // Redirects are not followed, so a redirect response is read as the body itself.
             req.AllowAutoRedirect = false;
-            req.UserAgent = global::My.MyProject.Forms.Form2.TextBox10.Text;
+            req.UserAgent = global::telletro.My.MyProject.Forms.Form2.TextBox10.Text;
             var WebResponses = (global::System.Net.HttpWebResponse)req.GetResponse();
             if (WebResponses.ContentEncoding.ToLower().Contains("gzip"))
             {
-                z = global::My.MyProject.Forms.Form2.GetGzipStr(WebResponses);
+                z = global::telletro.My.MyProject.Forms.Form2.GetGzipStr(WebResponses);
             }
             else
             {
@@ -53,7 +53,7 @@ namespace telletro
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            global::My.MyProject.Forms.Form11.Show();
+            global::telletro.My.MyProject.Forms.Form11.Show();
         }
 
 

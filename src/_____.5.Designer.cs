@@ -132,7 +132,7 @@ namespace telletro
             GroupBox2.Controls.Add(_DataGridView1);
             GroupBox2.Location = new global::System.Drawing.Point(12, 281);
             GroupBox2.Name = "GroupBox2";
-            GroupBox2.Size = new global::System.Drawing.Size(965, 24);
+            GroupBox2.Size = new global::System.Drawing.Size(965, 268);
             GroupBox2.TabIndex = 2;
             GroupBox2.TabStop = false;
             GroupBox2.Text = "数据列表";
@@ -140,12 +140,12 @@ namespace telletro
             //DataGridView1
             //
             _DataGridView1.ColumnHeadersHeightSizeMode = global::System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            _DataGridView1.Columns.AddRange(new global::System.Windows.Forms.DataGridViewColumn[] { _Column11, _Column1, _Column2, _Column3 });
+            _DataGridView1.Columns.AddRange(new global::System.Windows.Forms.DataGridViewColumn[] { _Column11, _Column1, _Column2, _Column3, _Column4 });
             _DataGridView1.Dock = global::System.Windows.Forms.DockStyle.Fill;
             _DataGridView1.Location = new global::System.Drawing.Point(3, 17);
             _DataGridView1.Name = "_DataGridView1";
             _DataGridView1.RowTemplate.Height = 23;
-            _DataGridView1.Size = new global::System.Drawing.Size(959, 4);
+            _DataGridView1.Size = new global::System.Drawing.Size(959, 248);
             _DataGridView1.TabIndex = 0;
             //
             //Panel1
@@ -155,7 +155,7 @@ namespace telletro
             _Panel1.Dock = global::System.Windows.Forms.DockStyle.Fill;
             _Panel1.Location = new global::System.Drawing.Point(0, 0);
             _Panel1.Name = "_Panel1";
-            _Panel1.Size = new global::System.Drawing.Size(996, 361);
+            _Panel1.Size = new global::System.Drawing.Size(996, 561);
             _Panel1.TabIndex = 3;
             //
             //Column11
@@ -187,7 +187,7 @@ namespace telletro
             //
             AutoScaleDimensions = new global::System.Drawing.SizeF(6.0f, 12.0f);
             AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
-            ClientSize = new global::System.Drawing.Size(996, 361);
+            ClientSize = new global::System.Drawing.Size(996, 561);
             Controls.Add(_Panel1);
             Name = "飞牛网挖词";
             Text = "飞牛网挖词";

@@ -515,6 +515,7 @@ namespace telletro
             this._Button13.TabIndex = 0;
             this._Button13.Text = "京东挖词";
             this._Button13.UseVisualStyleBackColor = true;
+            this._Button13.Click += this.Button13_Click;
             //
             // Button14
             //
@@ -524,6 +525,7 @@ namespace telletro
             this._Button14.TabIndex = 1;
             this._Button14.Text = "京东评价";
             this._Button14.UseVisualStyleBackColor = true;
+            this._Button14.Click += this.Button14_Click;
             //
             // Button16
             //
@@ -533,6 +535,7 @@ namespace telletro
             this._Button16.TabIndex = 2;
             this._Button16.Text = "京东买家秀下载";
             this._Button16.UseVisualStyleBackColor = true;
+            this._Button16.Click += this.Button16_Click;
             //
             // Button86
             //
@@ -636,6 +639,7 @@ namespace telletro
             this.Button18.TabIndex = 0;
             this.Button18.Text = "苏宁挖词";
             this.Button18.UseVisualStyleBackColor = true;
+            this.Button18.Click += this.Button18_Click;
             //
             // Button19
             //
@@ -645,6 +649,7 @@ namespace telletro
             this._Button19.TabIndex = 1;
             this._Button19.Text = "苏宁买家秀";
             this._Button19.UseVisualStyleBackColor = true;
+            this._Button19.Click += this.Button19_Click;
             //
             // Button20
             //
@@ -654,6 +659,7 @@ namespace telletro
             this._Button20.TabIndex = 2;
             this._Button20.Text = "飞牛网挖词";
             this._Button20.UseVisualStyleBackColor = true;
+            this._Button20.Click += this.Button20_Click;
             //
             // Button21
             //
@@ -663,6 +669,7 @@ namespace telletro
             this._Button21.TabIndex = 3;
             this._Button21.Text = "唯品会关键词";
             this._Button21.UseVisualStyleBackColor = true;
+            this._Button21.Click += this.Button21_Click;
             //
             // Button22
             //
@@ -672,6 +679,7 @@ namespace telletro
             this._Button22.TabIndex = 4;
             this._Button22.Text = "唯品会搜索挖掘vb";
             this._Button22.UseVisualStyleBackColor = true;
+            this._Button22.Click += this.Button22_Click;
             //
             // GroupBox8
             //

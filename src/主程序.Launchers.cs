@@ -55,5 +55,45 @@ namespace telletro
         {
             MyProject.Forms.店铺查询登录.Show();
         }
+
+        private void Button13_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.京东挖词.Show();
+        }
+
+        private void Button14_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.京东评价.Show();
+        }
+
+        private void Button16_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.京东买家秀下载.Show();
+        }
+
+        private void Button18_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.苏宁挖词.Show();
+        }
+
+        private void Button19_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.苏宁买家秀.Show();
+        }
+
+        private void Button20_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.飞牛网挖词.Show();
+        }
+
+        private void Button21_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.唯品会关键词.Show();
+        }
+
+        private void Button22_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.唯品会搜索挖掘vb.Show();
+        }
     }
 }

@@ -34,6 +34,14 @@ namespace telletro.Tests
         [InlineData(46, "打赏")]
         [InlineData(12, "手淘登录")]
         [InlineData(17, "店铺查询登录")]
+        [InlineData(13, "京东挖词")]
+        [InlineData(14, "京东评价")]
+        [InlineData(16, "京东买家秀下载")]
+        [InlineData(18, "苏宁挖词")]
+        [InlineData(19, "苏宁买家秀")]
+        [InlineData(20, "飞牛网挖词")]
+        [InlineData(21, "唯品会关键词")]
+        [InlineData(22, "唯品会搜索挖掘vb")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>

@@ -42,6 +42,16 @@ namespace telletro.My
             public 拼多多拼团信息 拼多多拼团信息 => Get<拼多多拼团信息>();
             public 拼多多图片下载 拼多多图片下载 => Get<拼多多图片下载>();
             public _1688图片下载 _1688图片下载 => Get<_1688图片下载>();
+            public 京东挖词 京东挖词 => Get<京东挖词>();
+            public 京东评价 京东评价 => Get<京东评价>();
+            public 京东买家秀下载 京东买家秀下载 => Get<京东买家秀下载>();
+            public 苏宁挖词 苏宁挖词 => Get<苏宁挖词>();
+            public 苏宁买家秀 苏宁买家秀 => Get<苏宁买家秀>();
+            public 飞牛网挖词 飞牛网挖词 => Get<飞牛网挖词>();
+            public 唯品会关键词 唯品会关键词 => Get<唯品会关键词>();
+            public 唯品会搜索挖掘vb 唯品会搜索挖掘vb => Get<唯品会搜索挖掘vb>();
+            public Form2 Form2 => Get<Form2>();
+            public Form11 Form11 => Get<Form11>();
         }
     }
 }
