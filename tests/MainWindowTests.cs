@@ -52,6 +52,14 @@ namespace telletro.Tests
         [InlineData(5, "淘宝排行榜")]
         [InlineData(6, "淘抢购")]
         [InlineData(9, "猜你喜欢")]
+        [InlineData(13, "京东挖词")]
+        [InlineData(14, "京东评价")]
+        [InlineData(16, "京东买家秀下载")]
+        [InlineData(18, "苏宁挖词")]
+        [InlineData(19, "苏宁买家秀")]
+        [InlineData(20, "飞牛网挖词")]
+        [InlineData(21, "唯品会关键词")]
+        [InlineData(22, "唯品会搜索挖掘vb")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>
