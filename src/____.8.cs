@@ -1,4 +1,5 @@
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Data;
 using System.Web;
@@ -20,6 +21,22 @@ namespace telletro
         private object item;
 
         private void Button3_Click_1(object sender, System.EventArgs e)
+        {
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            if (Operators.ConditionalCompareObjectEqual(My.MyProject.Forms.主程序.qx, 0, false))
+            {
+                My.MyProject.Forms.登录窗口.Show();
+            }
+            while (!Operators.ConditionalCompareObjectEqual(My.MyProject.Forms.主程序.qx, 1, false))
+            {
+                Application.DoEvents();
+            }
+        }
+
+        private void 生意参谋_Shown(object sender, EventArgs e)
         {
         }
     }

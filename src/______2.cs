@@ -22,6 +22,10 @@ namespace telletro
             this.InitializeComponent();
         }
 
+        private void 生意参谋登陆2_Load(object sender, EventArgs e)
+        {
+        }
+
         /// <summary>
         /// Callers can only read this; the control can be swapped only through _WebBrowser1 inside
         /// the class.

@@ -268,6 +268,7 @@ namespace telletro
             this._Button1.TabIndex = 5;
             this._Button1.Text = "生意参谋";
             this._Button1.UseVisualStyleBackColor = true;
+            this._Button1.Click += this.Button1_Click;
             //
             // Button35
             //
@@ -298,6 +299,7 @@ namespace telletro
             this._Button2.TabIndex = 0;
             this._Button2.Text = "生意参谋登录";
             this._Button2.UseVisualStyleBackColor = true;
+            this._Button2.Click += this.Button2_Click;
             //
             // Button3
             //
@@ -307,6 +309,7 @@ namespace telletro
             this._Button3.TabIndex = 1;
             this._Button3.Text = "生意参谋登陆2";
             this._Button3.UseVisualStyleBackColor = true;
+            this._Button3.Click += this.Button3_Click;
             //
             // Button33
             //

@@ -15,10 +15,12 @@ namespace telletro
 
         private void Button36_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.生意参谋关键词.Show();
         }
 
         private void Button42_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.生意参谋数据拷贝.Show();
         }
 
         private void Button43_Click(object sender, EventArgs e)
@@ -54,6 +56,21 @@ namespace telletro
         private void Button17_Click(object sender, EventArgs e)
         {
             MyProject.Forms.店铺查询登录.Show();
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.生意参谋.Show();
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.生意参谋登录.Show();
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.生意参谋登陆2.Show();
         }
     }
 }

@@ -34,6 +34,11 @@ namespace telletro.Tests
         [InlineData(46, "打赏")]
         [InlineData(12, "手淘登录")]
         [InlineData(17, "店铺查询登录")]
+        [InlineData(36, "生意参谋关键词")]
+        [InlineData(42, "生意参谋数据拷贝")]
+        [InlineData(1, "生意参谋")]
+        [InlineData(2, "生意参谋登录")]
+        [InlineData(3, "生意参谋登陆2")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>
