@@ -15,10 +15,12 @@ namespace telletro
 
         private void Button36_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.生意参谋关键词.Show();
         }
 
         private void Button42_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.生意参谋数据拷贝.Show();
         }
 
         private void Button43_Click(object sender, EventArgs e)
@@ -168,6 +170,21 @@ namespace telletro
         private void Button22_Click(object sender, EventArgs e)
         {
             MyProject.Forms.唯品会搜索挖掘vb.Show();
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.生意参谋.Show();
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.生意参谋登录.Show();
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.生意参谋登陆2.Show();
         }
     }
 }

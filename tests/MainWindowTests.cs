@@ -60,6 +60,11 @@ namespace telletro.Tests
         [InlineData(20, "飞牛网挖词")]
         [InlineData(21, "唯品会关键词")]
         [InlineData(22, "唯品会搜索挖掘vb")]
+        [InlineData(36, "生意参谋关键词")]
+        [InlineData(42, "生意参谋数据拷贝")]
+        [InlineData(1, "生意参谋")]
+        [InlineData(2, "生意参谋登录")]
+        [InlineData(3, "生意参谋登陆2")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>

@@ -71,6 +71,11 @@ namespace telletro.My
             public 唯品会搜索挖掘vb 唯品会搜索挖掘vb => Get<唯品会搜索挖掘vb>();
             public Form2 Form2 => Get<Form2>();
             public Form11 Form11 => Get<Form11>();
+            public 生意参谋关键词 生意参谋关键词 => Get<生意参谋关键词>();
+            public 生意参谋数据拷贝 生意参谋数据拷贝 => Get<生意参谋数据拷贝>();
+            public 生意参谋 生意参谋 => Get<生意参谋>();
+            public 生意参谋登录 生意参谋登录 => Get<生意参谋登录>();
+            public 生意参谋登陆2 生意参谋登陆2 => Get<生意参谋登陆2>();
         }
     }
 }
