@@ -14,5 +14,8 @@ namespace telletro {
                 Application.DoEvents();
             }
         }
+
+        private void 拼多多_Shown(object sender, System.EventArgs e) {
+        }
     }
 }

@@ -28,5 +28,9 @@ namespace telletro
                 System.Windows.Forms.Application.DoEvents();
             }
         }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+        }
     }
 }

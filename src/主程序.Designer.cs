@@ -316,6 +316,7 @@ namespace telletro
             this._Button33.TabIndex = 2;
             this._Button33.Text = "生e经_登录";
             this._Button33.UseVisualStyleBackColor = true;
+            this._Button33.Click += this.Button33_Click;
             //
             // TabPage3
             //
@@ -698,6 +699,7 @@ namespace telletro
             this._Button31.TabIndex = 0;
             this._Button31.Text = "拼多多";
             this._Button31.UseVisualStyleBackColor = true;
+            this._Button31.Click += this.Button31_Click;
             //
             // Button89
             //
@@ -734,6 +736,7 @@ namespace telletro
             this._Button28.TabIndex = 4;
             this._Button28.Text = "_1688挖词";
             this._Button28.UseVisualStyleBackColor = true;
+            this._Button28.Click += this.Button28_Click;
             //
             // Button29
             //
@@ -743,6 +746,7 @@ namespace telletro
             this._Button29.TabIndex = 5;
             this._Button29.Text = "_1688广告法";
             this._Button29.UseVisualStyleBackColor = true;
+            this._Button29.Click += this.Button29_Click;
             //
             // Button30
             //
@@ -752,6 +756,7 @@ namespace telletro
             this._Button30.TabIndex = 6;
             this._Button30.Text = "_1688广告法IE";
             this._Button30.UseVisualStyleBackColor = true;
+            this._Button30.Click += this.Button30_Click;
             //
             // Button92
             //
@@ -785,6 +790,7 @@ namespace telletro
             this._Button23.TabIndex = 0;
             this._Button23.Text = "洋码头关键词";
             this._Button23.UseVisualStyleBackColor = true;
+            this._Button23.Click += this.Button23_Click;
             //
             // Button24
             //
@@ -794,6 +800,7 @@ namespace telletro
             this.Button24.TabIndex = 1;
             this.Button24.Text = "亚马逊搜索挖掘";
             this.Button24.UseVisualStyleBackColor = true;
+            this.Button24.Click += this.Button24_Click;
             //
             // Button25
             //
@@ -803,6 +810,7 @@ namespace telletro
             this._Button25.TabIndex = 2;
             this._Button25.Text = "今日头条挖词";
             this._Button25.UseVisualStyleBackColor = true;
+            this._Button25.Click += this.Button25_Click;
             //
             // Button26
             //
@@ -812,6 +820,7 @@ namespace telletro
             this._Button26.TabIndex = 3;
             this._Button26.Text = "新浪微博关键词挖掘";
             this._Button26.UseVisualStyleBackColor = true;
+            this._Button26.Click += this.Button26_Click;
             //
             // Button27
             //
@@ -821,6 +830,7 @@ namespace telletro
             this._Button27.TabIndex = 4;
             this._Button27.Text = "新浪微博登陆";
             this._Button27.UseVisualStyleBackColor = true;
+            this._Button27.Click += this.Button27_Click;
             //
             // Button15
             //
@@ -868,6 +878,7 @@ namespace telletro
             this._Button32.TabIndex = 0;
             this._Button32.Text = "变动提醒";
             this._Button32.UseVisualStyleBackColor = true;
+            this._Button32.Click += this.Button32_Click;
             //
             // Button37
             //

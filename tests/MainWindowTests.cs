@@ -34,6 +34,17 @@ namespace telletro.Tests
         [InlineData(46, "打赏")]
         [InlineData(12, "手淘登录")]
         [InlineData(17, "店铺查询登录")]
+        [InlineData(23, "洋码头关键词")]
+        [InlineData(24, "亚马逊搜索挖掘")]
+        [InlineData(25, "今日头条挖词")]
+        [InlineData(26, "新浪微博关键词挖掘")]
+        [InlineData(27, "新浪微博登陆")]
+        [InlineData(28, "_1688挖词")]
+        [InlineData(29, "_1688广告法")]
+        [InlineData(30, "_1688广告法IE")]
+        [InlineData(31, "拼多多")]
+        [InlineData(32, "变动提醒")]
+        [InlineData(33, "生e经_登录")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>
