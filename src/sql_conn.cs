@@ -14,7 +14,9 @@ namespace telletro
 
         public void Open()
         {
-            conn = new MySqlConnection(ConfigurationManager.ConnectionStrings["telletro"].ConnectionString);
+            // Opened afresh: under Mono the cached config can lose its connection strings when
+            // several threads read it at once.
+            conn = new MySqlConnection(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["telletro"].ConnectionString);
             conn.Open();
         }
 

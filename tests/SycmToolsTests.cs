@@ -17,7 +17,7 @@ namespace telletro.Tests
         {
             Ui.Run(() =>
             {
-                using (var conn = new MySqlConnection(ConfigurationManager.ConnectionStrings["telletro"].ConnectionString))
+                using (var conn = new MySqlConnection(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["telletro"].ConnectionString))
                 {
                     conn.Open();
                     foreach (var row in new[] { new[] { "cookie", "测试用户", "{\"user\":\"测试用户\"}" }, new[] { "`zhiwang-cookie`", "京东搜索微操cookie", "{\"jd\":\"京东\"}" } })
