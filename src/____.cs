@@ -84,8 +84,8 @@ namespace telletro
                     }
             }
 
-            // Only the two rivals have a case; with ComboBox4 at 2 the shop label and id cells are
-            // left null.
+            // ComboBox4 picks the shop the rows belong to: rival 1, rival 2 or the own shop, as
+            // in Button11.
             switch (ComboBox4.SelectedIndex)
             {
                 case 0:
@@ -99,6 +99,13 @@ namespace telletro
                     {
                         shopLabel = "竞店2";
                         shopId = RuntimeHelpers.GetObjectValue(rivalUser2Id);
+                        break;
+                    }
+
+                case 2:
+                    {
+                        shopLabel = "本店";
+                        shopId = RuntimeHelpers.GetObjectValue(selfUserId);
                         break;
                     }
             }

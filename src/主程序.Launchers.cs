@@ -7,10 +7,12 @@ namespace telletro
     {
         private void Button10_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.竞店分析.Show();
         }
 
         private void Button34_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.市场大盘.Show();
         }
 
         private void Button36_Click(object sender, EventArgs e)
@@ -23,6 +25,7 @@ namespace telletro
 
         private void Button43_Click(object sender, EventArgs e)
         {
+            MyProject.Forms.交易指数还原.Show();
         }
 
         private void Button52_Click(object sender, EventArgs e)

@@ -34,6 +34,9 @@ namespace telletro.Tests
         [InlineData(46, "打赏")]
         [InlineData(12, "手淘登录")]
         [InlineData(17, "店铺查询登录")]
+        [InlineData(10, "竞店分析")]
+        [InlineData(34, "市场大盘")]
+        [InlineData(43, "交易指数还原")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>
