@@ -76,6 +76,9 @@ namespace telletro.Tests
         [InlineData(31, "拼多多")]
         [InlineData(32, "变动提醒")]
         [InlineData(33, "生e经_登录")]
+        [InlineData(10, "竞店分析")]
+        [InlineData(34, "市场大盘")]
+        [InlineData(43, "交易指数还原")]
         public void LauncherOpensItsFormAgainAfterItWasClosed(int button, string form)
         {
             Ui.Run(() =>

@@ -87,6 +87,9 @@ namespace telletro.My
             public 拼多多 拼多多 => Get<拼多多>();
             public 变动提醒 变动提醒 => Get<变动提醒>();
             public 生e经_登录 生e经_登录 => Get<生e经_登录>();
+            public 竞店分析 竞店分析 => Get<竞店分析>();
+            public 市场大盘 市场大盘 => Get<市场大盘>();
+            public 交易指数还原 交易指数还原 => Get<交易指数还原>();
         }
     }
 }
