@@ -141,10 +141,11 @@ namespace telletro.Tests
                 form.DataGridView1.Rows.Add("2018-10", "TOP商品榜", "", "竞店1", "热销", "A", "11", "", "", "", "", "", "", 120);
                 string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
                 bool saved = false;
+                var before = Application.OpenForms.Cast<Form>().ToList();
                 var timer = new Timer { Interval = 100 };
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var open in Application.OpenForms.Cast<Form>().Where(o => o != form && o != MyProject.Forms.主程序).ToList())
+                    foreach (var open in Application.OpenForms.Cast<Form>().Except(before).ToList())
                     {
                         var save = open.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
                         if (save == null)
