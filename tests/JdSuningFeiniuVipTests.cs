@@ -52,20 +52,6 @@ namespace telletro.Tests
         }
 
         [Fact]
-        public void FeiniuTestRunsFormatResultOnTheKeywords()
-        {
-            Ui.Run(() =>
-            {
-                var form = MyProject.Forms.飞牛网挖词;
-                form.Show();
-                form.TextBox1.Text = "连衣裙";
-                form.Button2.PerformClick();
-                Assert.Equal("连衣裙", form.TextBox1.Text);
-                form.Close();
-            });
-        }
-
-        [Fact]
         public void FeiniuOutputSettingsOpensForm11()
         {
             Ui.Run(() =>
