@@ -55,7 +55,7 @@ namespace telletro
                     {
                         dateType = DateAndTime.DateAdd("d", -2.0, MonthCalendar1.SelectionStart);
                         // January 1 of the selected day's year.
-                        dateType = new DateTime(MonthCalendar1.SelectionStart.Year, 1, 1);
+                        dateType = MonthCalendar1.SelectionStart.Year + "-01-01";
                         // Days from January 1 to the selected day; for a selection of 2024-03-01,
                         // TS is 60 and TE is 61.
                         TS = DateAndTime.DateDiff("d", dateType, MonthCalendar1.SelectionStart);

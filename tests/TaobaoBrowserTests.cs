@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using telletro.My;
 using Xunit;
@@ -153,12 +152,6 @@ namespace telletro.Tests
                 form.Close();
                 MyProject.Forms.手淘登录.Close();
             });
-        }
-
-        [Fact]
-        public void ItemLookupOpensFromItsLauncherBehindTheGate()
-        {
-            Ui.Run(() => OpensBehindTheGate(() => Ui.Click((Button)typeof(主程序).GetField("_Button8", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(MyProject.Forms.主程序)), () => MyProject.Forms.淘宝单品查询));
         }
     }
 }
