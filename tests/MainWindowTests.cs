@@ -155,6 +155,7 @@ namespace telletro.Tests
                 Ui.Click(main.Button87);
                 Assert.True(MyProject.Forms.京东单品查询.Visible);
                 Assert.False(MyProject.Forms.登录窗口.Visible);
+                MyProject.Forms.京东单品查询.Close();
             });
         }
     }
