@@ -54,8 +54,8 @@ namespace telletro
                 case "门店累计":
                     {
                         dateType = DateAndTime.DateAdd("d", -2.0, MonthCalendar1.SelectionStart);
-                        // January 1 of the selected day's year.
-                        dateType = MonthCalendar1.SelectionStart.Year + "-01-01";
+                        // January 1 of the report day's year: a report day of 2024-12-30 gives "2024-01-01".
+                        dateType = dateType.Year + "-01-01";
                         // Days from January 1 to the selected day; for a selection of 2024-03-01,
                         // TS is 60 and TE is 61.
                         TS = DateAndTime.DateDiff("d", dateType, MonthCalendar1.SelectionStart);

@@ -1,3 +1,6 @@
+using System;
+using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -99,6 +102,17 @@ namespace telletro.Tests
                 Assert.NotSame(first, second);
                 Assert.True(second.Visible);
                 second.Close();
+            });
+        }
+
+        [Fact]
+        public void Button60HandsTheFirstUseRegistryFileBesideTheProgramToTheShell()
+        {
+            Ui.Run(() =>
+            {
+                string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "首次用的，请运行此文件.reg");
+                Assert.Contains("\"telletro.exe\"=dword:00002af9", File.ReadAllText(file));
+                Assert.Throws<Win32Exception>(() => Ui.Click(MyProject.Forms.主程序.Button60));
             });
         }
 

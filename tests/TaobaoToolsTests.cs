@@ -30,7 +30,10 @@ namespace telletro.Tests
                 }
                 Assert.Equal("该条报表为2024/2/28 ⇧_报表在次日05:00刷新", Pick("供应商商品累计", new DateTime(2024, 3, 1)));
                 Assert.Equal("该条报表为2024/1/1 ⇧_报表在次日05:00刷新", Pick("门店累计", new DateTime(2024, 3, 10)));
-                Assert.Equal(69L, typeof(_30天商品趋势).GetField("TS", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                var ts = typeof(_30天商品趋势).GetField("TS", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.Equal(69L, ts.GetValue(form));
+                Assert.Equal("该条报表为2024/1/1 ⇧_报表在次日05:00刷新", Pick("门店累计", new DateTime(2025, 1, 1)));
+                Assert.Equal(366L, ts.GetValue(form));
                 Assert.Equal("该条报表为2024/5/19 ⇧_报表在次日05:00刷新", Pick("商品门店", new DateTime(2024, 5, 20)));
                 Assert.Equal("该条报表为2024/8/13 ⇧_报表在次日05:00刷新", Pick("最近一天", new DateTime(2024, 8, 15)));
                 string log = form.TextBox2.Text;
