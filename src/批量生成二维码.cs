@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -8,11 +9,11 @@ namespace telletro
 {
     public partial class 批量生成二维码
     {
-        // One QR code a line of 内容列表 (TextBox2), saved as 1.png, 2.png, ... in 保存目录 (TextBox1),
-        // at 300 x 300, the size 生成二维码 starts with.
+        // One QR code an item (a line that is not empty) of 内容列表 (TextBox2), saved as 1.png, 2.png,
+        // ... in 保存目录 (TextBox1), at 300 x 300, the size 生成二维码 starts with.
         private void Button1_MouseClick(object sender, MouseEventArgs e)
         {
-            string[] items = TextBox2.Lines;
+            string[] items = TextBox2.Text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < items.Length; i++)
             {
                 using (Image image = belretiaHelper.SetQrCodeIco(items[i], 300, 300))

@@ -88,7 +88,7 @@ namespace telletro.Tests
                 string dir = NewFolder();
                 var form = MyProject.Forms.批量生成二维码;
                 form.TextBox1.Text = dir;
-                form.TextBox2.Text = "a\r\nb\r\nc";
+                form.TextBox2.Text = "a\r\nb\r\n\r\nc\r\n";
                 typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(form.Button1, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
                 form.Close();
