@@ -26,6 +26,7 @@ namespace telletro
             this.TextBox2.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(this.TextBox2_KeyPress);
             this.Label2 = new global::System.Windows.Forms.Label();
             this.TextBox1 = new global::System.Windows.Forms.TextBox();
+            this.TextBox1.DoubleClick += new global::System.EventHandler(this.TextBox1_DoubleClick);
             this.Label1 = new global::System.Windows.Forms.Label();
             this._Button1 = new global::System.Windows.Forms.Button();
             this.Button1.MouseClick += new global::System.Windows.Forms.MouseEventHandler(this.Button1_MouseClick);

@@ -23,6 +23,15 @@ namespace telletro
             }
         }
 
+        // 保存目录(双击): a double click on the folder box picks the folder.
+        private void TextBox1_DoubleClick(object sender, EventArgs e)
+        {
+            if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                TextBox1.Text = FolderBrowserDialog1.SelectedPath;
+            }
+        }
+
         private void TextBox2_KeyPress(object sender, KeyPressEventArgs e)
         {
         }

@@ -81,13 +81,18 @@ namespace telletro.Tests
         }
 
         [Fact]
-        public void BatchQrCodesWriteOneFileAnItemIntoTheFolder()
+        public void BatchQrCodesWriteOneFileAnItemIntoTheFolderPickedByDoubleClick()
         {
             Ui.Run(() =>
             {
                 string dir = NewFolder();
                 var form = MyProject.Forms.批量生成二维码;
-                form.TextBox1.Text = dir;
+                form.Show();
+                // 保存目录(双击): the folder dialog opens at the folder and OK puts it in the box.
+                form.FolderBrowserDialog1.SelectedPath = dir;
+                form.BeginInvoke(new MethodInvoker(() => Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<Button>()).First(b => b.Text == "OK").PerformClick()));
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.TextBox1, new object[] { System.EventArgs.Empty });
+                Assert.Equal(dir, form.TextBox1.Text);
                 form.TextBox2.Text = "a\r\nb\r\n\r\nc\r\n";
                 typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(form.Button1, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
