@@ -79,10 +79,10 @@ namespace telletro
                             week = "基础";
                         }
 
-                        // When the report day and the -10/+16 range already match, the label and
+                        // When the report day and the -10/+6 range already match, the label and
                         // log update is skipped, but the log file is still rewritten below.
-                        if (Equals(dateType, DateAndTime.DateAdd("d", -3, MonthCalendar1.SelectionStart))
-                            && (TS == "-10") & (TE == "+16"))
+                        if (Equals(dateType, DateAndTime.DateAdd("d", -2, MonthCalendar1.SelectionStart))
+                            && Equals(TS, "-10") & Equals(TE, "+6"))
                         {
                             sameRange = true;
                             break;
@@ -157,11 +157,11 @@ namespace telletro
                     // empty final field.
                     if (p == DataGridView2.Columns.Count - 1)
                     {
-                        combinedText += DataGridView2.Rows[i].Cells[p].Value.ToString();
+                        combinedText += Conversions.ToString(DataGridView2.Rows[i].Cells[p].Value);
                     }
                     else
                     {
-                        combinedText += DataGridView2.Rows[i].Cells[p].Value.ToString() + "\t";
+                        combinedText += Conversions.ToString(DataGridView2.Rows[i].Cells[p].Value) + "\t";
                     }
                 }
 

@@ -58,6 +58,7 @@ namespace telletro
             catch (Exception ex)
             {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
+                Microsoft.VisualBasic.Interaction.MsgBox("导出失败" + ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical);
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }

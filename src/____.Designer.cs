@@ -304,7 +304,7 @@ namespace telletro
                     GoodsCol = i;
                 }
             }
-            if (j >= 2)
+            if (j >= 2 & !global::Microsoft.VisualBasic.Information.IsNothing(AmountCol) & !global::Microsoft.VisualBasic.Information.IsNothing(BuyerCol))
             {
                 DataGridView1.Columns.Add(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1.Columns.Count), "客单价");
                 int z1 = checked(DataGridView1.Rows.Count - 1);
@@ -337,7 +337,7 @@ namespace telletro
                     }
                 }
             }
-            if (k >= 2)
+            if (k >= 2 & !global::Microsoft.VisualBasic.Information.IsNothing(SearchCol) & !global::Microsoft.VisualBasic.Information.IsNothing(GoodsCol))
             {
                 DataGridView1.Columns.Add(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1.Columns.Count), "竞争度(蓝海值)");
                 int z1 = checked(DataGridView1.Rows.Count - 1);

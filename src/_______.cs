@@ -47,7 +47,6 @@ namespace telletro
                 {
                     sql2.Open();
                     DataSet data = sql2.ExecuteQuery("SELECT data from cookie where name ='" + MySqlHelper.EscapeString(Conversions.ToString(modMain.User_Name) ?? "") + "' and sj = '" + MySqlHelper.EscapeString(Conversions.ToString(modMain.User_sj) ?? "") + "'");
-                    sql2.Close();
                     lock (modMain.Json_JObject_Lock)
                     {
                         // If the query returns no row, Rows[0] throws and the empty catch leaves
@@ -58,6 +57,10 @@ namespace telletro
                 }
                 catch
                 {
+                }
+                finally
+                {
+                    sql2.Close();
                 }
             })
             {
@@ -73,7 +76,6 @@ namespace telletro
                     // Matched on a fixed name and sj only, not on the user name as the first query
                     // is.
                     DataSet data = sql.ExecuteQuery("SELECT data from `zhiwang-cookie` where name ='京东搜索微操cookie' and sj = '" + MySqlHelper.EscapeString(Conversions.ToString(modMain.User_sj) ?? "") + "'");
-                    sql.Close();
                     lock (modMain.JD_Json_JObject_Lock)
                     {
                         // Same as above: on no row or bad JSON, JD_Json_JObject keeps its previous
@@ -83,6 +85,10 @@ namespace telletro
                 }
                 catch
                 {
+                }
+                finally
+                {
+                    sql.Close();
                 }
             })
             {

@@ -29,7 +29,7 @@ namespace telletro
 
         public void Close()
         {
-            conn.Close();
+            conn?.Close();
         }
     }
 }

@@ -58,8 +58,9 @@ namespace telletro.Tests
                 form.Show();
                 form.DataGridView2.Rows.Add("b", "2", "3", "4", "5", "6", "7");
                 form.DataGridView2.Rows.Add("a", "1", "3", "4", "5", "6", "7");
+                form.DataGridView2.Rows.Add("c", null, "3", "4", "5", "6", "7");
                 Assert.Throws<FileNotFoundException>(() => form.Button5.PerformClick());
-                Assert.Equal("a\t1\t3\t4\t5\t6\t7\r\nb\t2\t3\t4\t5\t6\t7", Clipboard.GetText());
+                Assert.Equal("a\t1\t3\t4\t5\t6\t7\r\nb\t2\t3\t4\t5\t6\t7\r\nc\t\t3\t4\t5\t6\t7", Clipboard.GetText());
                 form.Close();
             });
         }
