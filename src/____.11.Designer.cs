@@ -261,9 +261,14 @@ namespace telletro
 
         public object PostIE(object url, object para)
         {
-            WebBrowser wb = new WebBrowser();
-            wb.DocumentText = Conversions.ToString(para);
-            return RuntimeHelpers.GetObjectValue(wb.Document.InvokeScript("GetToken"));
+            using (WebBrowser wb = new WebBrowser())
+            {
+                wb.DocumentText = Conversions.ToString(para);
+                // The text loads asynchronously: the script can run only once the page is complete.
+                while (wb.ReadyState != WebBrowserReadyState.Complete)
+                    Application.DoEvents();
+                return RuntimeHelpers.GetObjectValue(wb.Document.InvokeScript("GetToken"));
+            }
         }
 
         private void Button4_Click(object sender, EventArgs e)

@@ -626,11 +626,10 @@ namespace telletro
             {
                 string sztmp = Strings.Mid(szString, i, 1);
                 long asc = Strings.AscW(sztmp);
-                // Code points 0 to 255 each become one byte. ASCII letters and digits stay as they
+                // Code points 0 to 127 each become one byte. ASCII letters and digits stay as they
                 // are, and everything else in this range becomes %XX of the code point itself. For
-                // example, a space becomes "%20" and U+00E9 becomes "%E9", a single byte rather
-                // than two UTF-8 bytes.
-                if (asc >= 0L & asc <= 255L)
+                // example, a space becomes "%20".
+                if (asc >= 0L & asc <= 127L)
                 {
                     if (asc >= 48L & asc <= 57L || asc >= 65L & asc <= 90L || asc >= 97L & asc <= 122L)
                     {
@@ -645,9 +644,10 @@ namespace telletro
                 }
                 else
                 {
-                    // Above 255, the code point is re-encoded as a three-byte UTF-8 sequence.
-                    // First the hex digits are expanded to a bit string, four bits per digit.
-                    string hs32sz = Conversion.Hex(Strings.AscW(sztmp));
+                    // Above 127, the code point is re-encoded as a UTF-8 sequence: two bytes below
+                    // U+0800, else three. First its four hex digits are expanded to a 16-bit
+                    // string, four bits per digit.
+                    string hs32sz = Strings.Right("000" + Conversion.Hex(Strings.AscW(sztmp)), 4);
                     int tmpLen = Strings.Len(hs32sz);
                     for (j = 1; j <= tmpLen; j++)
                     {
@@ -757,29 +757,29 @@ namespace telletro
                         }
                     }
 
-                    // The template is 1110xxxx 10xxxxxx 10xxxxxx. It takes the first 4 bits, then
-                    // the next 6, then the last 6 of BinStr. For U+4E2D, the bits are 0100 111000
-                    // 101101, which gives 11100100 10111000 10101101.
-                    c = "1110" + Strings.Left(BinStr, 4) + "10" + Strings.Mid(BinStr, 5, 6) + "10" + Strings.Right(BinStr, 6);
-                    // The 24-character bit string is read most significant bit first, with bit t
-                    // weighted 2^(24-t). In the example above, k is 0xE4B8AD.
-                    for (int t = 1; t <= 24; t++)
+                    // The three-byte template is 1110xxxx 10xxxxxx 10xxxxxx. It takes the first 4
+                    // bits, then the next 6, then the last 6 of BinStr. For U+4E2D, the bits are
+                    // 0100 111000 101101, which gives 11100100 10111000 10101101. The two-byte
+                    // template 110xxxxx 10xxxxxx takes the 5 bits before the last 6.
+                    c = asc < 2048L ? "110" + Strings.Mid(BinStr, 6, 5) + "10" + Strings.Right(BinStr, 6) : "1110" + Strings.Left(BinStr, 4) + "10" + Strings.Mid(BinStr, 5, 6) + "10" + Strings.Right(BinStr, 6);
+                    // The bit string is read most significant bit first, with bit t weighted
+                    // 2^(length-t). In the example above, k is 0xE4B8AD.
+                    for (int t = 1; t <= Strings.Len(c); t++)
                     {
                         if (Operators.CompareString(Strings.Mid(c, t, 1), "1", false) == 0)
                         {
-                            k = checked((long)Math.Round(k + 1d * Math.Pow(2d, 24 - t)));
+                            k = checked((long)Math.Round(k + 1d * Math.Pow(2d, Strings.Len(c) - t)));
                         }
                     }
 
-                    // The six hex digits are split into three %XX groups, so U+4E2D becomes
-                    // "%E4%B8%AD". The split assumes k always has exactly six hex digits, which
-                    // the leading 1110 guarantees.
+                    // The hex digits are split into %XX groups, so U+4E2D becomes "%E4%B8%AD" and
+                    // U+00E9 "%C3%A9". The leading 110 or 1110 makes k four or six hex digits.
                     c = Conversion.Hex(k);
-                    UrlEncodeRet = UrlEncodeRet + "%" + Strings.Left(c, 2) + "%" + Strings.Mid(c, 3, 2) + "%" + Strings.Right(c, 2);
+                    UrlEncodeRet = UrlEncodeRet + "%" + Strings.Left(c, 2) + "%" + Strings.Mid(c, 3, 2) + (Strings.Len(c) > 4 ? "%" + Strings.Right(c, 2) : "");
                 }
 
                 // BinStr and k build up across characters, so they must be reset here. Without the
-                // reset, the next non-Latin-1 character would start from stale bits.
+                // reset, the next non-ASCII character would start from stale bits.
                 BinStr = null;
                 k = 0L;
             }

@@ -170,6 +170,7 @@ namespace telletro
             //GroupBox2
             //
             this.GroupBox2.Controls.Add(this.ComboBox1);
+            this.GroupBox2.Controls.Add(this.Label1);
             this.GroupBox2.Location = new System.Drawing.Point(5, 37);
             this.GroupBox2.Name = "GroupBox2";
             this.GroupBox2.Size = new System.Drawing.Size(225, 49);

@@ -119,5 +119,19 @@ namespace telletro.Tests
                 Assert.True(form.IsDisposed);
             });
         }
+
+        [Fact]
+        public void ChangeReminderUrlEncodeGivesUtf8BytesForEveryCharacterBeyondAscii()
+        {
+            Ui.Run(() =>
+            {
+                string text = " aé α\u07FF\u0800中Ā ";
+                MyProject.Forms.主程序.qx = 1;
+                var form = MyProject.Forms.变动提醒;
+                form.Show();
+                Assert.Equal("a%C3%A9%20%CE%B1%DF%BF%E0%A0%80%E4%B8%AD%C4%80", form.UrlEncode(ref text));
+                form.Close();
+            });
+        }
     }
 }
