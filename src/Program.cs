@@ -13,7 +13,7 @@ namespace telletro
         }
     }
 
-    /// <summary>Imported by 主程序 (___.3.cs); it has no members.</summary>
+    /// <summary>Imported by 主程序 (主程序.PlainControls.cs); it has no members.</summary>
     internal static class 测试区
     {
     }
