@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace telletro
 {
-    // 飞牛网挖词's output settings ("输出设置"): its settings are not in the first commit, so it is a
+    // 飞牛网挖词's output settings ("输出设置"): its settings are not in this program, so it is a
     // plain form titled with its name.
     public class Form11 : Form
     {

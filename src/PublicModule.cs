@@ -2,7 +2,7 @@ using System.Collections;
 
 namespace telletro
 {
-    // The shared state and helper that 飞牛网挖词 uses; the module itself is not in the first commit.
+    // The shared state and helper that 飞牛网挖词 uses.
     public static class PublicModule
     {
         // Row counter, set to 1 when a collection starts.
@@ -14,7 +14,7 @@ namespace telletro
         // Emptied when a collection starts.
         public static ArrayList dl = new ArrayList();
 
-        // What it formats is not in the first commit: the text comes back as given.
+        // The text comes back as given.
         public static string FormatResult(string text)
         {
             return text;
