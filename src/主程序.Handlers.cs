@@ -57,8 +57,7 @@ namespace telletro
 		{
 			// With false this is a binary, case-sensitive comparison. The login window opens only
 			// on an exact text match.
-			bool flag = Operators.CompareString(Label6.Text, "未登录", false) == 0;
-			if (flag)
+			if (Operators.CompareString(Label6.Text, "未登录", false) == 0)
 			{
 				MyProject.Forms.登录窗口.Show();
 			}
