@@ -33,16 +33,16 @@ namespace telletro
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler obj = Button43_Click;
+				EventHandler handler = Button43_Click;
 				Button button = _Button43;
 				if (button != null) {
-					button.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_Button43 = value;
 				button = _Button43;
 				if (button != null) {
-					button.Click += obj;
+					button.Click += handler;
 				}
 
 			}
@@ -112,16 +112,16 @@ namespace telletro
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler obj = Button52_Click;
+				EventHandler handler = Button52_Click;
 				Button button = _Button52;
 				if (button != null) {
-					button.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_Button52 = value;
 				button = _Button52;
 				if (button != null) {
-					button.Click += obj;
+					button.Click += handler;
 				}
 
 			}
@@ -161,16 +161,16 @@ namespace telletro
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler obj = Button62_Click;
+				EventHandler handler = Button62_Click;
 				Button button = _Button62;
 				if (button != null) {
-					button.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_Button62 = value;
 				button = _Button62;
 				if (button != null) {
-					button.Click += obj;
+					button.Click += handler;
 				}
 
 			}
@@ -186,16 +186,16 @@ namespace telletro
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler obj = Button66_Click;
+				EventHandler handler = Button66_Click;
 				Button button = _Button66;
 				if (button != null) {
-					button.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_Button66 = value;
 				button = _Button66;
 				if (button != null) {
-					button.Click += obj;
+					button.Click += handler;
 				}
 
 			}
@@ -207,16 +207,16 @@ namespace telletro
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler obj = Button65_Click;
+				EventHandler handler = Button65_Click;
 				Button button = _Button65;
 				if (button != null) {
-					button.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_Button65 = value;
 				button = _Button65;
 				if (button != null) {
-					button.Click += obj;
+					button.Click += handler;
 				}
 
 			}
@@ -253,16 +253,16 @@ namespace telletro
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler obj = Button10_Click;
+				EventHandler handler = Button10_Click;
 				Button button = _Button10;
 				if (button != null) {
-					button.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_Button10 = value;
 				button = _Button10;
 				if (button != null) {
-					button.Click += obj;
+					button.Click += handler;
 				}
 
 			}
@@ -295,16 +295,16 @@ namespace telletro
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler obj = Button34_Click;
+				EventHandler handler = Button34_Click;
 				Button button = _Button34;
 				if (button != null) {
-					button.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_Button34 = value;
 				button = _Button34;
 				if (button != null) {
-					button.Click += obj;
+					button.Click += handler;
 				}
 
 			}
@@ -316,16 +316,16 @@ namespace telletro
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler obj = Button36_Click;
+				EventHandler handler = Button36_Click;
 				Button button = _Button36;
 				if (button != null) {
-					button.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_Button36 = value;
 				button = _Button36;
 				if (button != null) {
-					button.Click += obj;
+					button.Click += handler;
 				}
 
 			}
@@ -337,16 +337,16 @@ namespace telletro
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler obj = Button42_Click;
+				EventHandler handler = Button42_Click;
 				Button button = _Button42;
 				if (button != null) {
-					button.Click -= obj;
+					button.Click -= handler;
 				}
 
 				_Button42 = value;
 				button = _Button42;
 				if (button != null) {
-					button.Click += obj;
+					button.Click += handler;
 				}
 
 			}
