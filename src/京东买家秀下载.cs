@@ -88,30 +88,25 @@ namespace telletro
 		/// </summary>
 		public string GetGBIE(object url)
 		{
-			Type typeFromHandle = typeof(WebRequest);
-			string name = "Create";
-			object[] array = new object[]
+			object[] args = new object[]
 			{
 				url
 			};
 			string result = null;
-			object[] args = array;
-			bool[] array2 = new bool[]
+			bool[] copyBack = new bool[]
 			{
 				true
 			};
 			// Create is bound at run time because url is typed object. The true flag makes the
-			// argument copy-back, and args shares its array, so any value written back replaces
-			// url.
-			object obj = NewLateBinding.LateGet(null, typeFromHandle, name, array, null, null, array2);
-			bool flag = array2[0];
-			if (flag)
+			// argument copy-back, so any value written back replaces url.
+			object request = NewLateBinding.LateGet(null, typeof(WebRequest), "Create", args, null, null, copyBack);
+			if (copyBack[0])
 			{
 				url = RuntimeHelpers.GetObjectValue(args[0]);
 			}
 			// This cast sits outside the try. A url that yields a non-HTTP request throws
 			// InvalidCastException to the caller instead of returning null.
-			HttpWebRequest httpWebRequest = (HttpWebRequest)obj;
+			HttpWebRequest httpWebRequest = (HttpWebRequest)request;
 			try
 			{
 				httpWebRequest.Method = "GET";
@@ -129,7 +124,6 @@ namespace telletro
 				// On any failure result stays null, and the exception is recorded, cleared and
 				// dropped.
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				ProjectData.ClearProjectError();
 			}
 			return result;
@@ -137,8 +131,7 @@ namespace telletro
 
 		private void 京东买家秀下载_Load(object sender, EventArgs e)
 		{
-			// This is the same wait as in the other window: the login window is shown only when qx
-			// equals 0, then Load waits for 1.
+			// The login window is shown only when qx equals 0, then Load waits for 1.
 			if (Operators.ConditionalCompareObjectEqual(My.MyProject.Forms.主程序.qx, 0, false))
 			{
 				My.MyProject.Forms.登录窗口.Show();

@@ -48,14 +48,14 @@ public partial class 京东评价 : Form
 
 	public 京东评价()
 	{
-		((Form)this).Load += new EventHandler(京东评价_Load);
+		Load += new EventHandler(京东评价_Load);
 		flag = false;
 		InitializeComponent();
 	}
 
 	public string GetGBIE(object url)
 	{
-		string text = default(string);
+		string html = null;
 		// WebRequest.Create is called late-bound and the result is cast to HttpWebRequest outside
 		// the try, so a non-HTTP url or a Create failure throws to the caller.
 		HttpWebRequest request = (HttpWebRequest)NewLateBinding.LateGet(null, typeof(WebRequest), "Create", new object[1] { url }, null, null, null);
@@ -66,17 +66,17 @@ public partial class 京东评价 : Form
 			request.Referer = "https://item.jd.com/" + TextBox1.Text + ".html";
 			WebResponse response = request.GetResponse();
 			Stream responseStream = response.GetResponseStream();
-			text = new StreamReader(responseStream, Encoding.GetEncoding("UTF-8")).ReadToEnd();
+			html = new StreamReader(responseStream, Encoding.GetEncoding("UTF-8")).ReadToEnd();
 			responseStream.Close();
 			response.Close();
 		}
 		catch (Exception ex)
 		{
-			// Every failure is swallowed, and the method returns null because text is never set.
+			// Every failure is swallowed, and the method returns null because html is never set.
 			ProjectData.SetProjectError(ex);
 			ProjectData.ClearProjectError();
 		}
-		return text;
+		return html;
 	}
 
 	private void Button1_Click(object sender, System.EventArgs e)
