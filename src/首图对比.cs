@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -6,23 +5,22 @@ namespace telletro
 {
     public partial class 首图对比
     {
-        private void Form2_Load(object sender, EventArgs e)
+        public 首图对比()
         {
-        }
+            Load += new System.EventHandler(Form2_Load);
+            // Windows Forms raises DragDrop only after the DragEnter handler sets an allowed drop
+            // effect.
+            DragEnter += new DragEventHandler(Form2_DragEnter);
+            DragDrop += new DragEventHandler(Form2_DragDrop);
+            InitializeComponent();
 
-        private void Form2_DragEnter(object sender, DragEventArgs e)
-        {
-            if (e.Data.GetDataPresent(DataFormats.FileDrop))
-            {
-                e.Effect = DragDropEffects.Copy;
-            }
         }
+        private Point mouseOffset;
+        private bool isMouseDown = false;
 
-        // Shows the first dropped file.
-        private void Form2_DragDrop(object sender, DragEventArgs e)
+        private void 退出ToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
-            PictureBox1.Image = Image.FromFile(files[0]);
+            Close();
         }
     }
 }
