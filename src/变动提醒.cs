@@ -594,7 +594,7 @@ namespace telletro
         public 变动提醒()
         {
             Load += new EventHandler(变动提醒_Load);
-            y = (object)0;
+            y = 0;
             InitializeComponent();
         }
 
@@ -612,7 +612,7 @@ namespace telletro
         /// </summary>
         public string UrlEncode(ref string szString)
         {
-            string UrlEncodeRet = default;
+            string encoded = default;
             string c = default; string BinStr = default;
             long k = default;
             int i, j;
@@ -633,13 +633,13 @@ namespace telletro
                 {
                     if (asc >= 48L & asc <= 57L || asc >= 65L & asc <= 90L || asc >= 97L & asc <= 122L)
                     {
-                        UrlEncodeRet = UrlEncodeRet + sztmp;
+                        encoded = encoded + sztmp;
                     }
                     else
                     {
                         // Left-padding with "0" and keeping the right two characters makes the
                         // output always two hex digits, so 0x0A becomes "%0A".
-                        UrlEncodeRet = UrlEncodeRet + "%" + Strings.Right("0" + Conversion.Hex(Strings.AscW(sztmp)), 2);
+                        encoded = encoded + "%" + Strings.Right("0" + Conversion.Hex(Strings.AscW(sztmp)), 2);
                     }
                 }
                 else
@@ -775,7 +775,7 @@ namespace telletro
                     // The hex digits are split into %XX groups, so U+4E2D becomes "%E4%B8%AD" and
                     // U+00E9 "%C3%A9". The leading 110 or 1110 makes k four or six hex digits.
                     c = Conversion.Hex(k);
-                    UrlEncodeRet = UrlEncodeRet + "%" + Strings.Left(c, 2) + "%" + Strings.Mid(c, 3, 2) + (Strings.Len(c) > 4 ? "%" + Strings.Right(c, 2) : "");
+                    encoded = encoded + "%" + Strings.Left(c, 2) + "%" + Strings.Mid(c, 3, 2) + (Strings.Len(c) > 4 ? "%" + Strings.Right(c, 2) : "");
                 }
 
                 // BinStr and k build up across characters, so they must be reset here. Without the
@@ -784,7 +784,7 @@ namespace telletro
                 k = 0L;
             }
 
-            return UrlEncodeRet;
+            return encoded;
         }
 
         private void TextBox1_TextChanged(object sender, EventArgs e)
