@@ -14,7 +14,7 @@ namespace telletro
 		private System.ComponentModel.IContainer components;
 		public 自定义区间()
 		{
-			FormClosed += new System.Windows.Forms.FormClosedEventHandler(Form1_FormClosed);
+			FormClosed += new System.Windows.Forms.FormClosedEventHandler(自定义区间_FormClosed);
 			InitializeComponent();
 		}
 		

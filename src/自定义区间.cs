@@ -4,7 +4,7 @@ namespace telletro
 {
     public partial class 自定义区间
     {
-        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        private void 自定义区间_FormClosed(object sender, FormClosedEventArgs e)
         {
         }
     }

@@ -6,11 +6,11 @@ namespace telletro
 {
     public partial class 首图对比
     {
-        private void Form2_Load(object sender, EventArgs e)
+        private void 首图对比_Load(object sender, EventArgs e)
         {
         }
 
-        private void Form2_DragEnter(object sender, DragEventArgs e)
+        private void 首图对比_DragEnter(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
@@ -19,7 +19,7 @@ namespace telletro
         }
 
         // Shows the first dropped file.
-        private void Form2_DragDrop(object sender, DragEventArgs e)
+        private void 首图对比_DragDrop(object sender, DragEventArgs e)
         {
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             PictureBox1.Image = Image.FromFile(files[0]);

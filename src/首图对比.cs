@@ -7,11 +7,11 @@ namespace telletro
     {
         public 首图对比()
         {
-            Load += new System.EventHandler(Form2_Load);
+            Load += new System.EventHandler(首图对比_Load);
             // Windows Forms raises DragDrop only after the DragEnter handler sets an allowed drop
             // effect.
-            DragEnter += new DragEventHandler(Form2_DragEnter);
-            DragDrop += new DragEventHandler(Form2_DragDrop);
+            DragEnter += new DragEventHandler(首图对比_DragEnter);
+            DragDrop += new DragEventHandler(首图对比_DragDrop);
             InitializeComponent();
 
         }
