@@ -20,11 +20,11 @@ namespace telletro
 
             try
             {
-                var OpenFileDialog1 = new System.Windows.Forms.SaveFileDialog();
-                OpenFileDialog1.Filter = "Excel Files|*.xlsx";
-                if ((OpenFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.Cancel))
+                var saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+                saveFileDialog.Filter = "Excel Files|*.xlsx";
+                if ((saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel))
                     return;
-                string filePath = OpenFileDialog1.FileName;
+                string filePath = saveFileDialog.FileName;
                 var workbook = new NPOI.XSSF.UserModel.XSSFWorkbook();
                 var sheet = workbook.CreateSheet("data");
                 var headerRow = sheet.CreateRow(0);
@@ -32,7 +32,7 @@ namespace telletro
                 for (int headerColumn = 0; headerColumn <= lastHeaderColumn; headerColumn++)
                 {
                     var cell = headerRow.CreateCell(headerColumn);
-                    cell.SetCellValue(Convert.ToString(DataGridView1.Columns[headerColumn].HeaderText));
+                    cell.SetCellValue(DataGridView1.Columns[headerColumn].HeaderText);
                 }
 
                 int lastLine = DataGridView1.Rows.Count - 1;
@@ -42,7 +42,7 @@ namespace telletro
                     int lastColumn = DataGridView1.Columns.Count - 1;
                     for (int column = 0; column <= lastColumn; column++)
                     {
-                        if (Information.IsNothing((object)DataGridView1[column, line]))
+                        if (Information.IsNothing(DataGridView1[column, line]))
                             continue;
                         if ((Operators.CompareString(Convert.ToString(DataGridView1[column, line].Value), "", false) == 0))
                             continue;
@@ -51,8 +51,8 @@ namespace telletro
                     }
                 }
 
-                object w = System.IO.File.Create(filePath);
-                workbook.Write((System.IO.Stream)w);
+                var file = System.IO.File.Create(filePath);
+                workbook.Write(file);
                 Microsoft.VisualBasic.Interaction.MsgBox("导出成功", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
             }
             catch (Exception ex)

@@ -13,8 +13,8 @@ namespace telletro
             object BuyerCol = null;
             object SearchCol = null;
             object GoodsCol = null;
-            int j = 0;
-            int k = 0;
+            int amountBuyerColumns = 0;
+            int searchGoodsColumns = 0;
             int z = checked(DataGridView1.Columns.Count - 1);
             for (int i = 0; i <= z; i++)
             {
@@ -285,26 +285,26 @@ namespace telletro
             {
                 if (global::Microsoft.VisualBasic.Strings.InStr(1, DataGridView1.Columns[i].HeaderText, "交易金额") > 0)
                 {
-                    j = checked(j + 1);
+                    amountBuyerColumns = checked(amountBuyerColumns + 1);
                     AmountCol = i;
                 }
                 else if (global::Microsoft.VisualBasic.Strings.InStr(1, DataGridView1.Columns[i].HeaderText, "成交人数") > 0)
                 {
-                    j = checked(j + 1);
+                    amountBuyerColumns = checked(amountBuyerColumns + 1);
                     BuyerCol = i;
                 }
                 else if (global::Microsoft.VisualBasic.Strings.InStr(1, DataGridView1.Columns[i].HeaderText, "搜索人数") > 0)
                 {
-                    k = checked(k + 1);
+                    searchGoodsColumns = checked(searchGoodsColumns + 1);
                     SearchCol = i;
                 }
                 else if (global::Microsoft.VisualBasic.Strings.InStr(1, DataGridView1.Columns[i].HeaderText, "在线商品数") > 0)
                 {
-                    k = checked(k + 1);
+                    searchGoodsColumns = checked(searchGoodsColumns + 1);
                     GoodsCol = i;
                 }
             }
-            if (j >= 2 & !global::Microsoft.VisualBasic.Information.IsNothing(AmountCol) & !global::Microsoft.VisualBasic.Information.IsNothing(BuyerCol))
+            if (amountBuyerColumns >= 2 & !global::Microsoft.VisualBasic.Information.IsNothing(AmountCol) & !global::Microsoft.VisualBasic.Information.IsNothing(BuyerCol))
             {
                 DataGridView1.Columns.Add(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1.Columns.Count), "客单价");
                 int z1 = checked(DataGridView1.Rows.Count - 1);
@@ -337,7 +337,7 @@ namespace telletro
                     }
                 }
             }
-            if (k >= 2 & !global::Microsoft.VisualBasic.Information.IsNothing(SearchCol) & !global::Microsoft.VisualBasic.Information.IsNothing(GoodsCol))
+            if (searchGoodsColumns >= 2 & !global::Microsoft.VisualBasic.Information.IsNothing(SearchCol) & !global::Microsoft.VisualBasic.Information.IsNothing(GoodsCol))
             {
                 DataGridView1.Columns.Add(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1.Columns.Count), "竞争度(蓝海值)");
                 int z1 = checked(DataGridView1.Rows.Count - 1);

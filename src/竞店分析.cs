@@ -110,19 +110,19 @@ namespace telletro
                     }
             }
 
-            object clipboardText = global::System.Windows.Forms.Clipboard.GetText();
+            string clipboardText = global::System.Windows.Forms.Clipboard.GetText();
             object section = "TOP商品榜";
             // Removes every occurrence of the "统计时间 " prefix, compared ordinally, from the
             // displayed stat time.
             object statTime = global::Microsoft.VisualBasic.Strings.Replace(Label2.Text, "统计时间 ", "", 1, -1, global::Microsoft.VisualBasic.CompareMethod.Binary);
-            global::Newtonsoft.Json.Linq.JObject json = (global::Newtonsoft.Json.Linq.JObject)global::Newtonsoft.Json.JsonConvert.DeserializeObject(Conversions.ToString(clipboardText));
+            global::Newtonsoft.Json.Linq.JObject json = (global::Newtonsoft.Json.Linq.JObject)global::Newtonsoft.Json.JsonConvert.DeserializeObject(clipboardText);
             {
-                foreach (global::Newtonsoft.Json.Linq.JToken item in (global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken>)json["data"])
+                foreach (global::Newtonsoft.Json.Linq.JToken entry in (global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken>)json["data"])
                 {
                     // The key comes from ComboBox3 as it stands now, so it must match the
                     // indexCode the link was built with, or the lookup fails.
-                    object indexValue = (int)item[RuntimeHelpers.GetObjectValue(indexCode)]["value"];
-                    object title = item["item"]["title"];
+                    object indexValue = (int)entry[RuntimeHelpers.GetObjectValue(indexCode)]["value"];
+                    object title = entry["item"]["title"];
                     // Each array position is one DataGridView1 column. A trade-index value goes to
                     // position 13 and a visitor-index value to position 14, and the other position
                     // stays blank.
@@ -205,10 +205,10 @@ namespace telletro
                     }
             }
 
-            object clipboardText = global::System.Windows.Forms.Clipboard.GetText();
+            string clipboardText = global::System.Windows.Forms.Clipboard.GetText();
             object section = "交易构成";
             object statTime = global::Microsoft.VisualBasic.Strings.Replace(Label2.Text, "统计时间 ", "", 1, -1, global::Microsoft.VisualBasic.CompareMethod.Binary);
-            global::Newtonsoft.Json.Linq.JObject json = (global::Newtonsoft.Json.Linq.JObject)global::Newtonsoft.Json.JsonConvert.DeserializeObject(Conversions.ToString(clipboardText));
+            global::Newtonsoft.Json.Linq.JObject json = (global::Newtonsoft.Json.Linq.JObject)global::Newtonsoft.Json.JsonConvert.DeserializeObject(clipboardText);
             if (ComboBox6.SelectedIndex == 0)
             {
                 foreach (global::Newtonsoft.Json.Linq.JToken entry in (global::System.Collections.Generic.IEnumerable<global::Newtonsoft.Json.Linq.JToken>)json["data"])
@@ -269,11 +269,11 @@ namespace telletro
         /// </summary>
         private void Button14_Click(object sender, global::System.EventArgs e)
         {
-            object clipboardText = global::System.Windows.Forms.Clipboard.GetText();
+            string clipboardText = global::System.Windows.Forms.Clipboard.GetText();
             object section = "入店来源";
             object statTime = global::Microsoft.VisualBasic.Strings.Replace(Label2.Text, "统计时间 ", "", 1, -1, global::Microsoft.VisualBasic.CompareMethod.Binary);
             {
-                global::Newtonsoft.Json.Linq.JObject json = (global::Newtonsoft.Json.Linq.JObject)global::Newtonsoft.Json.JsonConvert.DeserializeObject(Conversions.ToString(clipboardText));
+                global::Newtonsoft.Json.Linq.JObject json = (global::Newtonsoft.Json.Linq.JObject)global::Newtonsoft.Json.JsonConvert.DeserializeObject(clipboardText);
                 // The self* keys are read only when an own-shop id was stored.
                 if (Operators.ConditionalCompareObjectNotEqual(selfUserId, "", false))
                 {
