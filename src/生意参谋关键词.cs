@@ -42,11 +42,11 @@ namespace telletro
             // either finishes.
             new Thread(delegate ()
             {
-                sql_conn sql2 = new sql_conn();
+                sql_conn sql = new sql_conn();
                 try
                 {
-                    sql2.Open();
-                    DataSet data = sql2.ExecuteQuery("SELECT data from cookie where name ='" + MySqlHelper.EscapeString(Conversions.ToString(modMain.User_Name) ?? "") + "' and sj = '" + MySqlHelper.EscapeString(Conversions.ToString(modMain.User_sj) ?? "") + "'");
+                    sql.Open();
+                    DataSet data = sql.ExecuteQuery("SELECT data from cookie where name ='" + MySqlHelper.EscapeString(Conversions.ToString(modMain.User_Name) ?? "") + "' and sj = '" + MySqlHelper.EscapeString(Conversions.ToString(modMain.User_sj) ?? "") + "'");
                     lock (modMain.Json_JObject_Lock)
                     {
                         // If the query returns no row, Rows[0] throws and the empty catch leaves
@@ -60,7 +60,7 @@ namespace telletro
                 }
                 finally
                 {
-                    sql2.Close();
+                    sql.Close();
                 }
             })
             {
