@@ -15,22 +15,22 @@ namespace telletro
             object GoodsCol = null;
             int amountBuyerColumns = 0;
             int searchGoodsColumns = 0;
-            int z = checked(DataGridView1.Columns.Count - 1);
-            for (int i = 0; i <= z; i++)
+            int lastColumn = checked(DataGridView1.Columns.Count - 1);
+            for (int i = 0; i <= lastColumn; i++)
             {
                 if (global::Microsoft.VisualBasic.Strings.InStr(1, DataGridView1.Columns[i].HeaderText, "交易指数") > 0)
                 {
                     DataGridView1.Columns.Add(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1.Columns.Count), global::Microsoft.VisualBasic.Strings.Replace(DataGridView1.Columns[i].HeaderText, "交易指数", "交易金额"));
-                    int z1 = checked(DataGridView1.Rows.Count - 1);
-                    for (int i1 = 0; i1 <= z1; i1++)
+                    int lastRow = checked(DataGridView1.Rows.Count - 1);
+                    for (int row = 0; row <= lastRow; row++)
                     {
-                        if (global::Microsoft.VisualBasic.Information.IsNothing(RuntimeHelpers.GetObjectValue(DataGridView1[i, i1].Value)))
+                        if (global::Microsoft.VisualBasic.Information.IsNothing(RuntimeHelpers.GetObjectValue(DataGridView1[i, row].Value)))
                         {
                             continue;
                         }
-                        if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, i1].Value.ToString(), "", false) != 0 & global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, i1].Value.ToString(), "-", false) != 0)
+                        if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, row].Value.ToString(), "", false) != 0 & global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, row].Value.ToString(), "-", false) != 0)
                         {
-                            Num = RuntimeHelpers.GetObjectValue(DataGridView1[i, i1].Value);
+                            Num = RuntimeHelpers.GetObjectValue(DataGridView1[i, row].Value);
                             Num = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(global::Microsoft.VisualBasic.Strings.Replace(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Num), ",", ""));
                             if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.AndObject(global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectGreater(Num, 0, false), global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectLessEqual(Num, 1000000, false))))
                             {
@@ -81,7 +81,7 @@ namespace telletro
                             {
                                 Result = 0;
                             }
-                            DataGridView1[checked(DataGridView1.Columns.Count - 1), i1].Value = RuntimeHelpers.GetObjectValue(Result);
+                            DataGridView1[checked(DataGridView1.Columns.Count - 1), row].Value = RuntimeHelpers.GetObjectValue(Result);
                         }
                     }
                 }
@@ -119,16 +119,16 @@ namespace telletro
                     {
                         DataGridView1.Columns.Add(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1.Columns.Count), global::Microsoft.VisualBasic.Strings.Replace(DataGridView1.Columns[i].HeaderText, "客群指数", "成交人数"));
                     }
-                    int z1 = checked(DataGridView1.Rows.Count - 1);
-                    for (int i1 = 0; i1 <= z1; i1++)
+                    int lastRow = checked(DataGridView1.Rows.Count - 1);
+                    for (int row = 0; row <= lastRow; row++)
                     {
-                        if (global::Microsoft.VisualBasic.Information.IsNothing(RuntimeHelpers.GetObjectValue(DataGridView1[i, i1].Value)))
+                        if (global::Microsoft.VisualBasic.Information.IsNothing(RuntimeHelpers.GetObjectValue(DataGridView1[i, row].Value)))
                         {
                             continue;
                         }
-                        if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, i1].Value.ToString(), "", false) != 0 & global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, i1].Value.ToString(), "-", false) != 0)
+                        if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, row].Value.ToString(), "", false) != 0 & global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, row].Value.ToString(), "-", false) != 0)
                         {
-                            Num = RuntimeHelpers.GetObjectValue(DataGridView1[i, i1].Value);
+                            Num = RuntimeHelpers.GetObjectValue(DataGridView1[i, row].Value);
                             Num = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(global::Microsoft.VisualBasic.Strings.Replace(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Num), ",", ""));
                             if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.AndObject(global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectGreater(Num, 0, false), global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectLessEqual(Num, 1000000, false))))
                             {
@@ -179,25 +179,25 @@ namespace telletro
                             {
                                 Result = 0;
                             }
-                            DataGridView1[checked(DataGridView1.Columns.Count - 1), i1].Value = RuntimeHelpers.GetObjectValue(Result);
+                            DataGridView1[checked(DataGridView1.Columns.Count - 1), row].Value = RuntimeHelpers.GetObjectValue(Result);
                         }
                     }
                 }
                 else if (global::Microsoft.VisualBasic.Strings.InStr(1, DataGridView1.Columns[i].HeaderText, "支付转化指数") > 0)
                 {
                     DataGridView1.Columns.Add(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1.Columns.Count), global::Microsoft.VisualBasic.Strings.Replace(DataGridView1.Columns[i].HeaderText, "支付转化指数", "支付转化率"));
-                    int z1 = checked(DataGridView1.Rows.Count - 1);
-                    for (int i1 = 0; i1 <= z1; i1++)
+                    int lastRow = checked(DataGridView1.Rows.Count - 1);
+                    for (int row = 0; row <= lastRow; row++)
                     {
-                        if (global::Microsoft.VisualBasic.Information.IsNothing(RuntimeHelpers.GetObjectValue(DataGridView1[i, i1].Value)))
+                        if (global::Microsoft.VisualBasic.Information.IsNothing(RuntimeHelpers.GetObjectValue(DataGridView1[i, row].Value)))
                         {
                             continue;
                         }
-                        if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, i1].Value.ToString(), "", false) != 0 & global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, i1].Value.ToString(), "-", false) != 0)
+                        if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, row].Value.ToString(), "", false) != 0 & global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, row].Value.ToString(), "-", false) != 0)
                         {
-                            if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.AndObject(global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectGreater(DataGridView1[i, i1].Value, 0, false), global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectLessEqual(DataGridView1[i, i1].Value, 3693.15, false))))
+                            if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.AndObject(global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectGreater(DataGridView1[i, row].Value, 0, false), global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectLessEqual(DataGridView1[i, row].Value, 3693.15, false))))
                             {
-                                Num = RuntimeHelpers.GetObjectValue(DataGridView1[i, i1].Value);
+                                Num = RuntimeHelpers.GetObjectValue(DataGridView1[i, row].Value);
                                 Num = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(global::Microsoft.VisualBasic.Strings.Replace(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Num), ",", ""));
                                 Result = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(NewLateBinding.LateGet(null, typeof(global::System.Math), "Round", new object[] {
                                     global::Microsoft.VisualBasic.CompilerServices.Operators.AddObject(global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(global::Microsoft.VisualBasic.CompilerServices.Operators.AddObject(global::Microsoft.VisualBasic.CompilerServices.Operators.AddObject(global::Microsoft.VisualBasic.CompilerServices.Operators.AddObject(global::Microsoft.VisualBasic.CompilerServices.Operators.AddObject(global::Microsoft.VisualBasic.CompilerServices.Operators.SubtractObject(0, global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(3.528527928538285e-07, Num)), global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(1.1079581389836898e-05, global::Microsoft.VisualBasic.CompilerServices.Operators.ExponentObject(Num, 2))), global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(2.0183481578992247e-10, global::Microsoft.VisualBasic.CompilerServices.Operators.ExponentObject(Num, 3))), global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(-1.2834342104558918e-12, global::Microsoft.VisualBasic.CompilerServices.Operators.ExponentObject(Num, 4))), global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(4.935387189202233e-16, global::Microsoft.VisualBasic.CompilerServices.Operators.ExponentObject(Num, 5))), global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(8.509985608767435e-20, global::Microsoft.VisualBasic.CompilerServices.Operators.ExponentObject(Num, 6))), global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(5.796921248543165e-24, global::Microsoft.VisualBasic.CompilerServices.Operators.ExponentObject(Num, 7))),
@@ -207,7 +207,7 @@ namespace telletro
                                 {
                                     Result = "100%";
                                 }
-                                DataGridView1[checked(DataGridView1.Columns.Count - 1), i1].Value = RuntimeHelpers.GetObjectValue(Result);
+                                DataGridView1[checked(DataGridView1.Columns.Count - 1), row].Value = RuntimeHelpers.GetObjectValue(Result);
                             }
                         }
                     }
@@ -215,16 +215,16 @@ namespace telletro
                 else if (global::Microsoft.VisualBasic.Strings.InStr(1, DataGridView1.Columns[i].HeaderText, "指数") > 0)
                 {
                     DataGridView1.Columns.Add(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1.Columns.Count), global::Microsoft.VisualBasic.Strings.Replace(DataGridView1.Columns[i].HeaderText, "指数", "对应实际值"));
-                    int z1 = checked(DataGridView1.Rows.Count - 1);
-                    for (int i1 = 0; i1 <= z1; i1++)
+                    int lastRow = checked(DataGridView1.Rows.Count - 1);
+                    for (int row = 0; row <= lastRow; row++)
                     {
-                        if (global::Microsoft.VisualBasic.Information.IsNothing(RuntimeHelpers.GetObjectValue(DataGridView1[i, i1].Value)))
+                        if (global::Microsoft.VisualBasic.Information.IsNothing(RuntimeHelpers.GetObjectValue(DataGridView1[i, row].Value)))
                         {
                             continue;
                         }
-                        if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, i1].Value.ToString(), "", false) != 0 & global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, i1].Value.ToString(), "-", false) != 0)
+                        if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, row].Value.ToString(), "", false) != 0 & global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(DataGridView1[i, row].Value.ToString(), "-", false) != 0)
                         {
-                            Num = RuntimeHelpers.GetObjectValue(DataGridView1[i, i1].Value);
+                            Num = RuntimeHelpers.GetObjectValue(DataGridView1[i, row].Value);
                             Num = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(global::Microsoft.VisualBasic.Strings.Replace(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Num), ",", ""));
                             if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.AndObject(global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectGreater(Num, 0, false), global::Microsoft.VisualBasic.CompilerServices.Operators.CompareObjectLessEqual(Num, 1000000, false))))
                             {
@@ -275,13 +275,13 @@ namespace telletro
                             {
                                 Result = 0;
                             }
-                            DataGridView1[checked(DataGridView1.Columns.Count - 1), i1].Value = RuntimeHelpers.GetObjectValue(Result);
+                            DataGridView1[checked(DataGridView1.Columns.Count - 1), row].Value = RuntimeHelpers.GetObjectValue(Result);
                         }
                     }
                 }
             }
-            int z2 = checked(DataGridView1.Columns.Count - 1);
-            for (int i = 0; i <= z2; i++)
+            int lastColumnNow = checked(DataGridView1.Columns.Count - 1);
+            for (int i = 0; i <= lastColumnNow; i++)
             {
                 if (global::Microsoft.VisualBasic.Strings.InStr(1, DataGridView1.Columns[i].HeaderText, "交易金额") > 0)
                 {
@@ -307,8 +307,8 @@ namespace telletro
             if (amountBuyerColumns >= 2 & !global::Microsoft.VisualBasic.Information.IsNothing(AmountCol) & !global::Microsoft.VisualBasic.Information.IsNothing(BuyerCol))
             {
                 DataGridView1.Columns.Add(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1.Columns.Count), "客单价");
-                int z1 = checked(DataGridView1.Rows.Count - 1);
-                for (int i = 0; i <= z1; i++)
+                int lastRow = checked(DataGridView1.Rows.Count - 1);
+                for (int i = 0; i <= lastRow; i++)
                 {
                     object AmountCell = NewLateBinding.LateGet(DataGridView1, null, "Item", new object[] { AmountCol, i }, null, null, null);
                     object BuyerCell = NewLateBinding.LateGet(DataGridView1, null, "Item", new object[] { BuyerCol, i }, null, null, null);
@@ -340,8 +340,8 @@ namespace telletro
             if (searchGoodsColumns >= 2 & !global::Microsoft.VisualBasic.Information.IsNothing(SearchCol) & !global::Microsoft.VisualBasic.Information.IsNothing(GoodsCol))
             {
                 DataGridView1.Columns.Add(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(DataGridView1.Columns.Count), "竞争度(蓝海值)");
-                int z1 = checked(DataGridView1.Rows.Count - 1);
-                for (int i = 0; i <= z1; i++)
+                int lastRow = checked(DataGridView1.Rows.Count - 1);
+                for (int i = 0; i <= lastRow; i++)
                 {
                     object SearchCell = NewLateBinding.LateGet(DataGridView1, null, "Item", new object[] { SearchCol, i }, null, null, null);
                     object GoodsCell = NewLateBinding.LateGet(DataGridView1, null, "Item", new object[] { GoodsCol, i }, null, null, null);
