@@ -135,7 +135,7 @@ namespace telletro
 		private Button _Button3;
 
 		/// <summary>
-		/// This field is never read in the shown code. The local bool in the Load handler shadows
+		/// This field is never read. The local bool in the Load handler shadows
 		/// it.
 		/// </summary>
 		private object flag;
