@@ -134,8 +134,7 @@ namespace telletro
         {
             // This blocks until the page has loaded, so GetHtml reads the finished document.
             My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.LoadUrlAndWait(url);
-            object html = My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.GetHtml();
-            return html;
+            return My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.GetHtml();
         }
     }
 }

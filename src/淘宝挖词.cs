@@ -320,15 +320,13 @@ namespace telletro
         public object EW(string url)
         {
             telletro.My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.LoadUrlAndWait(url);
-            var resultt = telletro.My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.GetText();
-            return resultt;
+            return telletro.My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.GetText();
         }
 
         public object EW1(string url)
         {
             telletro.My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.LoadUrlAndWait(url);
-            var resultt = telletro.My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.GetHtml();
-            return resultt;
+            return telletro.My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.GetHtml();
         }
 
         private void TextBox1_TextChanged(object sender, EventArgs e)

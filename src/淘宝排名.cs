@@ -144,8 +144,7 @@ namespace telletro
         public object EW(string url)
         {
             My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.LoadUrlAndWait(url);
-            object EW = My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.GetHtml();
-            return EW;
+            return My.MyProject.Forms.淘宝搜索IE.WebControl1.WebView.GetHtml();
         }
 
         private void 淘宝排名_Load(object sender, EventArgs e)

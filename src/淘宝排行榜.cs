@@ -114,8 +114,7 @@ namespace telletro
 		{
 			this.WebBrowser1.Visible = true;
 			this.DataGridView1.Visible = false;
-			bool flag = global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.reurl, "", false);
-			if (flag)
+			if (global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(this.reurl, "", false))
 			{
 				this.WebBrowser1.Navigate("https://top.taobao.com");
 				return;

@@ -15,7 +15,7 @@ namespace telletro
         public 直通车登录()
         {
             // Shown fires only on the first display, so this handler runs once.
-            this.Shown += new System.EventHandler(this.淘宝查数登录_Shown);
+            this.Shown += new System.EventHandler(this.直通车登录_Shown);
             this.InitializeComponent();
         }
         internal virtual Panel Panel1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
@@ -39,7 +39,7 @@ namespace telletro
         /// <summary>
         /// Once cleared, TopMost stays off, even when the form is shown again after Hide.
         /// </summary>
-        private void 淘宝查数登录_Shown(object sender, EventArgs e)
+        private void 直通车登录_Shown(object sender, EventArgs e)
         {
             TopMost = false;
         }
