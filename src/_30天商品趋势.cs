@@ -16,7 +16,7 @@ namespace telletro
         }
 
         DateTime dt;
-        dynamic dateType;
+        dynamic reportDay;
         dynamic device;
         dynamic TS;
         dynamic TE;
@@ -38,33 +38,33 @@ namespace telletro
 
         private void MonthCalendar1_DateChanged(object sender, DateRangeEventArgs e)
         {
-            string str;
+            string reportType;
             bool sameRange = false;
             // The saved report type picks the branch; any other text, or none, returns early and
             // leaves the labels, the log and the log file untouched.
-            str = Module2.A((Interaction.Environ("USERPROFILE") + "\\AppData\\LocalLow\\LDTB.qk").html_file());
-            switch (str ?? "")
+            reportType = Module2.A((Interaction.Environ("USERPROFILE") + "\\AppData\\LocalLow\\LDTB.qk").html_file());
+            switch (reportType ?? "")
             {
                 case "供应商商品累计":
                     {
-                        dateType = DateAndTime.DateAdd("d", -2.0, MonthCalendar1.SelectionStart);
+                        reportDay = DateAndTime.DateAdd("d", -2.0, MonthCalendar1.SelectionStart);
                         Label2.Text = TS + "天 共计行";
                         break;
                     }
                 case "门店累计":
                     {
-                        dateType = DateAndTime.DateAdd("d", -2.0, MonthCalendar1.SelectionStart);
+                        reportDay = DateAndTime.DateAdd("d", -2.0, MonthCalendar1.SelectionStart);
                         // January 1 of the report day's year: a report day of 2024-12-30 gives "2024-01-01".
-                        dateType = dateType.Year + "-01-01";
+                        reportDay = reportDay.Year + "-01-01";
                         // Days from January 1 to the selected day; for a selection of 2024-03-01,
                         // TS is 60 and TE is 61.
-                        TS = DateAndTime.DateDiff("d", dateType, MonthCalendar1.SelectionStart);
-                        TE = DateAndTime.DateDiff("d", dateType, MonthCalendar1.SelectionStart) + 1;
+                        TS = DateAndTime.DateDiff("d", reportDay, MonthCalendar1.SelectionStart);
+                        TE = DateAndTime.DateDiff("d", reportDay, MonthCalendar1.SelectionStart) + 1;
                         break;
                     }
                 case "商品门店":
                     {
-                        dateType = DateAndTime.DateAdd("d", -1.0, MonthCalendar1.SelectionStart);
+                        reportDay = DateAndTime.DateAdd("d", -1.0, MonthCalendar1.SelectionStart);
                         Label2.Text = TS + "天 共计行";
                         break;
                     }
@@ -81,7 +81,7 @@ namespace telletro
 
                         // When the report day and the -10/+6 range already match, the label and
                         // log update is skipped, but the log file is still rewritten below.
-                        if (Equals(dateType, DateAndTime.DateAdd("d", -2, MonthCalendar1.SelectionStart))
+                        if (Equals(reportDay, DateAndTime.DateAdd("d", -2, MonthCalendar1.SelectionStart))
                             && Equals(TS, "-10") & Equals(TE, "+6"))
                         {
                             sameRange = true;
@@ -90,7 +90,7 @@ namespace telletro
 
                         // The report day is two days before the selection, with a range of -10 to
                         // +6.
-                        dateType = DateAndTime.DateAdd("d", -2, MonthCalendar1.SelectionStart);
+                        reportDay = DateAndTime.DateAdd("d", -2, MonthCalendar1.SelectionStart);
 
                         TS = "-10";
                         TE = "+6";
@@ -107,16 +107,16 @@ namespace telletro
             {
                 // ===== 生成带向上箭头的本日报表日期文本 =====
                 // 将日期格式化为指定字符串，例如 "yyyy/M/d ⇧"
-                string str2 = Conversions.ToDate(dateType).ToString("yyyy/M/d") + " ⇧";
+                string reportDayText = Conversions.ToDate(reportDay).ToString("yyyy/M/d") + " ⇧";
 
                 // ===== 同步更新标签文本 =====
-                Label1.Text = "该条报表为" + str2 + "_报表在次日05:00刷新";
+                Label1.Text = "该条报表为" + reportDayText + "_报表在次日05:00刷新";
 
                 // ===== 生成日志文本片段 =====
                 // 去掉多余换行
-                string str1 = Strings.Replace(Label1.Text, "\r\n", "", 1, -1, CompareMethod.Binary);
+                string logLine = Strings.Replace(Label1.Text, "\r\n", "", 1, -1, CompareMethod.Binary);
                 // The log only grows, so the file below always receives every line written so far.
-                TextBox2.Text = TextBox2.Text + "\r\n" + str1;
+                TextBox2.Text = TextBox2.Text + "\r\n" + logLine;
                 // 自动滚动到末尾
                 TextBox2.SelectionStart = TextBox2.Text.Length;
                 TextBox2.ScrollToCaret();
@@ -140,8 +140,7 @@ namespace telletro
 
         private void Button5_Click(object sender, EventArgs e)
         {
-            var grid = DataGridView2;
-            if (grid.Rows.Count == 0)
+            if (DataGridView2.Rows.Count == 0)
             {
                 return;
             }
@@ -189,12 +188,12 @@ namespace telletro
 
         private void Button7_Click(object sender, EventArgs e)
         {
-            Process _Shell = new Process();
-            _Shell.StartInfo.FileName =
+            Process installer = new Process();
+            installer.StartInfo.FileName =
                 @"C:\Users\" + Environment.UserName + @"\Desktop\file\安装\安装 [检查签名]-ClickOnce v1.1.exe";
-            _Shell.StartInfo.CreateNoWindow = false;
-            _Shell.StartInfo.Arguments = "检验SDK卷";
-            _Shell.Start();
+            installer.StartInfo.CreateNoWindow = false;
+            installer.StartInfo.Arguments = "检验SDK卷";
+            installer.Start();
             Close();
         }
     }
