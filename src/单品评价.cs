@@ -76,31 +76,31 @@ namespace telletro
             string gethtml = default;
             try
             {
-                object WebDate = Interaction.CreateObject("Msxml2.XMLHTTP");
+                object request = Interaction.CreateObject("Msxml2.XMLHTTP");
                 // The third argument false makes the request synchronous, so responseText can be
                 // read right after send.
                 object[] openArgs = new object[] { "GET", url, false };
                 bool[] openCopyBack = new bool[] { false, true, false };
-                NewLateBinding.LateCall(WebDate, null, "Open", openArgs, null, null, openCopyBack, true);
+                NewLateBinding.LateCall(request, null, "Open", openArgs, null, null, openCopyBack, true);
                 if (openCopyBack[1])
                 {
                     url = RuntimeHelpers.GetObjectValue(openArgs[1]);
                 }
 
-                NewLateBinding.LateCall(WebDate, null, "setRequestHeader", new object[] { "User-Agent", "Mozilla/5.0 (iPhone; CPU iPhone OS 9_1 like Mac OS X) AppleWebKit/601.1.46 (KHTML, like Gecko) Version/9.0 Mobile/13B143 Safari/601.1"}, null, null, null, true);
+                NewLateBinding.LateCall(request, null, "setRequestHeader", new object[] { "User-Agent", "Mozilla/5.0 (iPhone; CPU iPhone OS 9_1 like Mac OS X) AppleWebKit/601.1.46 (KHTML, like Gecko) Version/9.0 Mobile/13B143 Safari/601.1"}, null, null, null, true);
                 // The cookie field is sent as the raw header value. It must be set before this
                 // call, or the request goes out without a session.
                 object[] cookieArgs = new object[] { "cookie", cookie };
                 bool[] cookieCopyBack = new bool[] { false, true };
-                NewLateBinding.LateCall(WebDate, null, "setRequestHeader", cookieArgs, null, null, cookieCopyBack, true);
+                NewLateBinding.LateCall(request, null, "setRequestHeader", cookieArgs, null, null, cookieCopyBack, true);
                 if (cookieCopyBack[1])
                 {
                     cookie = RuntimeHelpers.GetObjectValue(cookieArgs[1]);
                 }
 
-                NewLateBinding.LateCall(WebDate, null, "send", new object[] { }, null, null, null, true);
-                gethtml = Conversions.ToString(NewLateBinding.LateGet(WebDate, null, "responseText", new object[] { }, null, null, null));
-                WebDate = null;
+                NewLateBinding.LateCall(request, null, "send", new object[] { }, null, null, null, true);
+                gethtml = Conversions.ToString(NewLateBinding.LateGet(request, null, "responseText", new object[] { }, null, null, null));
+                request = null;
             }
             catch (Exception)
             {

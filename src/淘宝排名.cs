@@ -29,20 +29,20 @@ namespace telletro
         public static extern bool InternetGetCookieEx(string pchURL, string pchCookieName, StringBuilder pchCookieData, ref uint pcchCookieData, int dwFlags, IntPtr lpReserved);
         private static string GetCookies(string url)
         {
-            var FINALdatasize = 1024U;
-            var str = new StringBuilder(checked((int)FINALdatasize));
-            // On failure the call writes the needed length into FINALdatasize, so the second
+            var size = 1024U;
+            var cookieData = new StringBuilder(checked((int)size));
+            // On failure the call writes the needed length into size, so the second
             // attempt reallocates at that size; a second failure returns null.
-            if (!InternetGetCookieEx(url, null, str, ref FINALdatasize, 0x2000, IntPtr.Zero))
+            if (!InternetGetCookieEx(url, null, cookieData, ref size, 0x2000, IntPtr.Zero))
             {
-                str = new StringBuilder(checked((int)FINALdatasize));
-                if (!InternetGetCookieEx(url, null, str, ref FINALdatasize, 0x2000, IntPtr.Zero))
+                cookieData = new StringBuilder(checked((int)size));
+                if (!InternetGetCookieEx(url, null, cookieData, ref size, 0x2000, IntPtr.Zero))
                 {
                     return null;
                 }
             }
 
-            return str.ToString();
+            return cookieData.ToString();
         }
 
 
@@ -56,50 +56,37 @@ namespace telletro
             string result = null;
             try
             {
-                object @object = Interaction.CreateObject("Msxml2.XMLHTTP");
-                var obj = @object;
+                object request = Interaction.CreateObject("Msxml2.XMLHTTP");
                 // The third Open argument false makes the request synchronous, so send blocks
                 // until responseText is ready.
-                object[] array = { "GET", url, false };
-                bool[] array2 = new bool[3];
-                array2[1] = true;
-                bool[] copyBack = array2;
-                NewLateBinding.LateCall(obj, null, "Open", array, null, null, copyBack, true);
-                if (copyBack[1])
+                object[] openArgs = { "GET", url, false };
+                bool[] openCopyBack = { false, true, false };
+                NewLateBinding.LateCall(request, null, "Open", openArgs, null, null, openCopyBack, true);
+                if (openCopyBack[1])
                 {
-                    url = RuntimeHelpers.GetObjectValue(array[1]);
+                    url = RuntimeHelpers.GetObjectValue(openArgs[1]);
                 }
 
                 // Sends a mobile Safari user agent, so the markup read here is the mobile page
                 // rather than the desktop one.
-                NewLateBinding.LateCall(@object, null, "setRequestHeader", new object[]
+                NewLateBinding.LateCall(request, null, "setRequestHeader", new object[]
                 {
                 "User-Agent",
                 "Mozilla/5.0 (iPhone; CPU iPhone OS 9_1 like Mac OS X) AppleWebKit/601.1.46 (KHTML, like Gecko) Version/9.0 Mobile/13B143 Safari/601.1"
             }, null, null, null, true);
-                var obj2 = @object;
-                object[] array3 = new object[2];
-                array3[0] = "cookie";
-                var array4 = array3;
-                var num = 1;
-                ref var cookie = ref this.cookie;
-                ref var ptr = ref cookie;
-                array4[num] = cookie;
-                array = array3;
-                bool[] array5 = new bool[2];
-                array5[1] = true;
-                copyBack = array5;
+                object[] cookieArgs = { "cookie", cookie };
+                bool[] cookieCopyBack = { false, true };
                 // Sends this.cookie as the cookie header; it is only assigned through the
                 // copy-back below, so it stays null unless set elsewhere.
-                NewLateBinding.LateCall(obj2, null, "setRequestHeader", array3, null, null, copyBack, true);
-                if (copyBack[1])
+                NewLateBinding.LateCall(request, null, "setRequestHeader", cookieArgs, null, null, cookieCopyBack, true);
+                if (cookieCopyBack[1])
                 {
-                    ptr = RuntimeHelpers.GetObjectValue(array[1]);
+                    cookie = RuntimeHelpers.GetObjectValue(cookieArgs[1]);
                 }
 
-                NewLateBinding.LateCall(@object, null, "send", new object[0], null, null, null, true);
-                result = Conversions.ToString(NewLateBinding.LateGet(@object, null, "responseText", new object[0], null, null, null));
-                @object = null;
+                NewLateBinding.LateCall(request, null, "send", new object[0], null, null, null, true);
+                result = Conversions.ToString(NewLateBinding.LateGet(request, null, "responseText", new object[0], null, null, null));
+                request = null;
             }
             catch (Exception ex)
             {
@@ -112,31 +99,26 @@ namespace telletro
         public string GetUCIE2(object url)
         {
             string result;
-            var ld = WebBrowser1;
-            var target = ld;
-            object[] array = new object[1];
-            array[0] = url;
-            bool[] array2 = new bool[1];
-            array2[0] = true;
-            bool[] copyBack = array2;
-            NewLateBinding.LateCall(target, null, "Navigate", array, null, null, copyBack, true);
-            if (copyBack[0])
+            var browser = WebBrowser1;
+            object[] navigateArgs = { url };
+            bool[] navigateCopyBack = { true };
+            NewLateBinding.LateCall(browser, null, "Navigate", navigateArgs, null, null, navigateCopyBack, true);
+            if (navigateCopyBack[0])
             {
-                url = RuntimeHelpers.GetObjectValue(array[0]);
+                url = RuntimeHelpers.GetObjectValue(navigateArgs[0]);
             }
 
             // Pumps the message loop until the page completes; without DoEvents the control never
             // advances and this loop spins forever.
-            while (!(ld.ReadyState == WebBrowserReadyState.Complete))
+            while (!(browser.ReadyState == WebBrowserReadyState.Complete))
             {
                 Application.DoEvents();
             }
 
-            var documentStream = ld.DocumentStream;
+            var documentStream = browser.DocumentStream;
             // The page bytes are decoded as GBK, not the encoding the page declares.
             result = new StreamReader(documentStream, Encoding.GetEncoding("GBK")).ReadToEnd();
             documentStream.Close();
-            ld = null;
             // Waits three seconds after every page to space out successive loads.
             Sleep(3000);
             return result;
